@@ -1,5 +1,4 @@
 using DMP;
-using DMP.Builtin;
 
 namespace Protocol
 {

@@ -1,5 +1,3 @@
-using DMP.Debuging;
-using DMP.TIK;
 
 namespace Protocol
 {

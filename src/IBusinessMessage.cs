@@ -1,0 +1,7 @@
+namespace Protocol {
+  /// <summary>
+  /// A message of this protocol, as MessageParser hands it to OnMessage.
+  /// </summary>
+  public interface IBusinessMessage : DMP.IMessage {
+  }
+}
