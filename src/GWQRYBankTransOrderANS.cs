@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 1040012.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class GWQRYBankTransOrderANS : BusinessMessage<GWQRYBankTransOrderANS> {
+
+    static GWQRYBankTransOrderANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.GWBankTransOrder
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 1040012;
+
+    public GWQRYBankTransOrderANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new GWQRYBankTransOrderANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public GWBankTransOrder GWBankTransOrderGroup {
+      get { return (GWBankTransOrder)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group GWBankTransOrder.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class GWBankTransOrder : Group<GWBankTransOrder.GWBankTransOrderItem> {
+      public GWBankTransOrder() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.GWBankTransOrder;
+      private static readonly GWBankTransOrderItem item = new GWBankTransOrderItem();
+
+      protected override object NewObject() {
+        return new GWQRYBankTransOrderANS.GWBankTransOrder();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class GWBankTransOrderItem : GroupItem<GWBankTransOrderItem> {
+        public GWBankTransOrderItem() : base(GWBankTransOrder.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new GWQRYBankTransOrderANS.GWBankTransOrder.GWBankTransOrderItem();
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 1061012.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class GWQRYFutureDeliveryOrderANS : BusinessMessage<GWQRYFutureDeliveryOrderANS> {
+
+    static GWQRYFutureDeliveryOrderANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.FutureDeliveryOrder
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 1061012;
+
+    public GWQRYFutureDeliveryOrderANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new GWQRYFutureDeliveryOrderANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public FutureDeliveryOrder FutureDeliveryOrderGroup {
+      get { return (FutureDeliveryOrder)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group FutureDeliveryOrder.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class FutureDeliveryOrder : Group<FutureDeliveryOrder.FutureDeliveryOrderItem> {
+      public FutureDeliveryOrder() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.FutureDeliveryOrder;
+      private static readonly FutureDeliveryOrderItem item = new FutureDeliveryOrderItem();
+
+      protected override object NewObject() {
+        return new GWQRYFutureDeliveryOrderANS.FutureDeliveryOrder();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class FutureDeliveryOrderItem : GroupItem<FutureDeliveryOrderItem> {
+        public FutureDeliveryOrderItem() : base(FutureDeliveryOrder.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new GWQRYFutureDeliveryOrderANS.FutureDeliveryOrder.FutureDeliveryOrderItem();
+        }
+      }
+    }
+  }
+}

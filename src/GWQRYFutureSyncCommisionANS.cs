@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 1060060.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class GWQRYFutureSyncCommisionANS : BusinessMessage<GWQRYFutureSyncCommisionANS> {
+
+    static GWQRYFutureSyncCommisionANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.FutureSyncCommisionInfo
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 1060060;
+
+    public GWQRYFutureSyncCommisionANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new GWQRYFutureSyncCommisionANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public FutureSyncCommisionInfo FutureSyncCommisionInfoGroup {
+      get { return (FutureSyncCommisionInfo)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group FutureSyncCommisionInfo.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class FutureSyncCommisionInfo : Group<FutureSyncCommisionInfo.FutureSyncCommisionInfoItem> {
+      public FutureSyncCommisionInfo() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.FutureSyncCommisionInfo;
+      private static readonly FutureSyncCommisionInfoItem item = new FutureSyncCommisionInfoItem();
+
+      protected override object NewObject() {
+        return new GWQRYFutureSyncCommisionANS.FutureSyncCommisionInfo();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class FutureSyncCommisionInfoItem : GroupItem<FutureSyncCommisionInfoItem> {
+        public FutureSyncCommisionInfoItem() : base(FutureSyncCommisionInfo.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new GWQRYFutureSyncCommisionANS.FutureSyncCommisionInfo.FutureSyncCommisionInfoItem();
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 80078.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class MKTGetSnapshotANS : BusinessMessage<MKTGetSnapshotANS> {
+
+    static MKTGetSnapshotANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.SnapshotDetail
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 80078;
+
+    public MKTGetSnapshotANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new MKTGetSnapshotANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public SnapshotDetail SnapshotDetailGroup {
+      get { return (SnapshotDetail)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group SnapshotDetail.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class SnapshotDetail : Group<SnapshotDetail.SnapshotDetailItem> {
+      public SnapshotDetail() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.SnapshotDetail;
+      private static readonly SnapshotDetailItem item = new SnapshotDetailItem();
+
+      protected override object NewObject() {
+        return new MKTGetSnapshotANS.SnapshotDetail();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class SnapshotDetailItem : GroupItem<SnapshotDetailItem> {
+        public SnapshotDetailItem() : base(SnapshotDetail.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new MKTGetSnapshotANS.SnapshotDetail.SnapshotDetailItem();
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 80086.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class MKTGetTickANS : BusinessMessage<MKTGetTickANS> {
+
+    static MKTGetTickANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.SymbolTick
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 80086;
+
+    public MKTGetTickANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new MKTGetTickANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public SymbolTick SymbolTickGroup {
+      get { return (SymbolTick)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group SymbolTick.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class SymbolTick : Group<SymbolTick.SymbolTickItem> {
+      public SymbolTick() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.SymbolTick;
+      private static readonly SymbolTickItem item = new SymbolTickItem();
+
+      protected override object NewObject() {
+        return new MKTGetTickANS.SymbolTick();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class SymbolTickItem : GroupItem<SymbolTickItem> {
+        public SymbolTickItem() : base(SymbolTick.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new MKTGetTickANS.SymbolTick.SymbolTickItem();
+        }
+      }
+    }
+  }
+}

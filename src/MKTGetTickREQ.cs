@@ -1,0 +1,31 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 80085.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class MKTGetTickREQ : BusinessMessage<MKTGetTickREQ> {
+
+    static MKTGetTickREQ() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+      }
+      }
+    }
+
+    public const uint MSGCODE = 80085;
+
+    public MKTGetTickREQ() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new MKTGetTickREQ();
+    }
+  }
+}

@@ -1,0 +1,31 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 80083.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class MKTGetTodayKDataREQ : BusinessMessage<MKTGetTodayKDataREQ> {
+
+    static MKTGetTodayKDataREQ() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+      }
+      }
+    }
+
+    public const uint MSGCODE = 80083;
+
+    public MKTGetTodayKDataREQ() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new MKTGetTodayKDataREQ();
+    }
+  }
+}

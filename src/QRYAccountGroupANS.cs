@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 31022.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class QRYAccountGroupANS : BusinessMessage<QRYAccountGroupANS> {
+
+    static QRYAccountGroupANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.GroupAccountQRY
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 31022;
+
+    public QRYAccountGroupANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new QRYAccountGroupANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public GroupAccountQRY GroupAccountQRYGroup {
+      get { return (GroupAccountQRY)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group GroupAccountQRY.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class GroupAccountQRY : Group<GroupAccountQRY.GroupAccountQRYItem> {
+      public GroupAccountQRY() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.GroupAccountQRY;
+      private static readonly GroupAccountQRYItem item = new GroupAccountQRYItem();
+
+      protected override object NewObject() {
+        return new QRYAccountGroupANS.GroupAccountQRY();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class GroupAccountQRYItem : GroupItem<GroupAccountQRYItem> {
+        public GroupAccountQRYItem() : base(GroupAccountQRY.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new QRYAccountGroupANS.GroupAccountQRY.GroupAccountQRYItem();
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,31 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 62001.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class QRYAcctOrderREQ : BusinessMessage<QRYAcctOrderREQ> {
+
+    static QRYAcctOrderREQ() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+      }
+      }
+    }
+
+    public const uint MSGCODE = 62001;
+
+    public QRYAcctOrderREQ() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new QRYAcctOrderREQ();
+    }
+  }
+}

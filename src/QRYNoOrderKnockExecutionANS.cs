@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 62004.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class QRYNoOrderKnockExecutionANS : BusinessMessage<QRYNoOrderKnockExecutionANS> {
+
+    static QRYNoOrderKnockExecutionANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.AcctNoOrderKnockGroup
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 62004;
+
+    public QRYNoOrderKnockExecutionANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new QRYNoOrderKnockExecutionANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public AcctNoOrderKnockGroup AcctNoOrderKnockGroupGroup {
+      get { return (AcctNoOrderKnockGroup)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group AcctNoOrderKnockGroup.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class AcctNoOrderKnockGroup : Group<AcctNoOrderKnockGroup.AcctNoOrderKnockGroupItem> {
+      public AcctNoOrderKnockGroup() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.AcctNoOrderKnockGroup;
+      private static readonly AcctNoOrderKnockGroupItem item = new AcctNoOrderKnockGroupItem();
+
+      protected override object NewObject() {
+        return new QRYNoOrderKnockExecutionANS.AcctNoOrderKnockGroup();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class AcctNoOrderKnockGroupItem : GroupItem<AcctNoOrderKnockGroupItem> {
+        public AcctNoOrderKnockGroupItem() : base(AcctNoOrderKnockGroup.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new QRYNoOrderKnockExecutionANS.AcctNoOrderKnockGroup.AcctNoOrderKnockGroupItem();
+        }
+      }
+    }
+  }
+}

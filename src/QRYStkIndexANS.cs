@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 86012.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class QRYStkIndexANS : BusinessMessage<QRYStkIndexANS> {
+
+    static QRYStkIndexANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.IndexGroup
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 86012;
+
+    public QRYStkIndexANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new QRYStkIndexANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public IndexGroup IndexGroupGroup {
+      get { return (IndexGroup)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group IndexGroup.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class IndexGroup : Group<IndexGroup.IndexGroupItem> {
+      public IndexGroup() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.IndexGroup;
+      private static readonly IndexGroupItem item = new IndexGroupItem();
+
+      protected override object NewObject() {
+        return new QRYStkIndexANS.IndexGroup();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class IndexGroupItem : GroupItem<IndexGroupItem> {
+        public IndexGroupItem() : base(IndexGroup.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new QRYStkIndexANS.IndexGroup.IndexGroupItem();
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 19002.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class QRYSysMenuANS : BusinessMessage<QRYSysMenuANS> {
+
+    static QRYSysMenuANS() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.SysMenu
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 19002;
+
+    public QRYSysMenuANS() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new QRYSysMenuANS();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public SysMenu SysMenuGroup {
+      get { return (SysMenu)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group SysMenu.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class SysMenu : Group<SysMenu.SysMenuItem> {
+      public SysMenu() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.SysMenu;
+      private static readonly SysMenuItem item = new SysMenuItem();
+
+      protected override object NewObject() {
+        return new QRYSysMenuANS.SysMenu();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class SysMenuItem : GroupItem<SysMenuItem> {
+        public SysMenuItem() : base(SysMenu.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new QRYSysMenuANS.SysMenu.SysMenuItem();
+        }
+      }
+    }
+  }
+}

@@ -1,0 +1,31 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 11017.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class SETFutureStdCommisionREQ : BusinessMessage<SETFutureStdCommisionREQ> {
+
+    static SETFutureStdCommisionREQ() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+      }
+      }
+    }
+
+    public const uint MSGCODE = 11017;
+
+    public SETFutureStdCommisionREQ() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new SETFutureStdCommisionREQ();
+    }
+  }
+}

@@ -1,0 +1,69 @@
+namespace Protocol {
+  using System.Runtime.Serialization;
+  using System;
+  using System.Collections;
+  using System.Collections.Generic;
+  using DMP;
+
+  /// <summary>
+  /// Message 10017.
+  /// </summary>
+  [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+  public sealed class SETLoginClientAccountREQ : BusinessMessage<SETLoginClientAccountREQ> {
+
+    static SETLoginClientAccountREQ() {
+      lock (((ICollection)FieldTagNums).SyncRoot) {
+      if (FieldTagNums.Count == 0) {
+        FieldTagNums.AddRange(GetBaseFieldTags());
+        List<ushort> fieldTagNums =
+          new List<ushort> {
+            FieldNumbers.SetLoginClientAccountInfo
+          };
+        FieldTagNums.AddRange(fieldTagNums);
+      }
+      }
+    }
+
+    public const uint MSGCODE = 10017;
+
+    public SETLoginClientAccountREQ() : base(MSGCODE) {
+    }
+
+    protected override object NewObject() {
+      return new SETLoginClientAccountREQ();
+    }
+
+    // Index of Group: 5
+    [DataMember(EmitDefaultValue = false, Order = 5)]
+    public SetLoginClientAccountInfo SetLoginClientAccountInfoGroup {
+      get { return (SetLoginClientAccountInfo)StaticFields[5]; }
+      set { StaticFields[5] = value; }
+    }
+
+    /// <summary>
+    /// Repeating group SetLoginClientAccountInfo.
+    /// </summary>
+    [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+    public sealed class SetLoginClientAccountInfo : Group<SetLoginClientAccountInfo.SetLoginClientAccountInfoItem> {
+      public SetLoginClientAccountInfo() : base(TAGNUM) {
+      }
+
+      public static readonly Tag TAGNUM = (ushort)FieldNumbers.SetLoginClientAccountInfo;
+      private static readonly SetLoginClientAccountInfoItem item = new SetLoginClientAccountInfoItem();
+
+      protected override object NewObject() {
+        return new SETLoginClientAccountREQ.SetLoginClientAccountInfo();
+      }
+
+      [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
+      public sealed class SetLoginClientAccountInfoItem : GroupItem<SetLoginClientAccountInfoItem> {
+        public SetLoginClientAccountInfoItem() : base(SetLoginClientAccountInfo.TAGNUM) {
+        }
+
+        protected override object NewObject() {
+          return new SETLoginClientAccountREQ.SetLoginClientAccountInfo.SetLoginClientAccountInfoItem();
+        }
+      }
+    }
+  }
+}
