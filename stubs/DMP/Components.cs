@@ -5,9 +5,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 
 namespace DMP
 {
+    [DataContract]
     public abstract class Component<T> : Element where T : Component<T>
     {
         /// <summary>
@@ -36,6 +38,16 @@ namespace DMP
         protected void SetStaticFieldValue<V>(uint index, Field<V> value)
         {
             StaticFields[index] = value == null ? null : value.CopyAs((ushort)FieldTagNums[(int)index]);
+        }
+
+        /// <summary>
+        /// Makes the slots ready when a serializer reads a component, as it makes its objects
+        /// without calling their constructors.
+        /// </summary>
+        [OnDeserializing]
+        private void MakeSlotsReady(StreamingContext context)
+        {
+            StaticFields = ((Component<T>)NewObject()).StaticFields;
         }
 
         public T Clone() { return (T)Copy(); }
@@ -89,13 +101,16 @@ namespace DMP
         }
     }
 
+    [DataContract]
     public abstract class GroupItem<T> : Component<T> where T : Component<T>
     {
         protected GroupItem(Tag groupTag) { Tag = groupTag; }
     }
 
+    [DataContract]
     public abstract class Group<TItem> : Element where TItem : Component<TItem>, new()
     {
+        [DataMember]
         private List<TItem> items = new List<TItem>();
 
         protected Group(Tag tag) { Tag = tag; }
@@ -157,11 +172,21 @@ namespace DMP
         }
     }
 
+    [DataContract]
     public abstract class Message<T> : Component<T>, IMessage where T : Message<T>
     {
         protected Message(uint msgCode) { MsgCode = msgCode; }
 
         public uint MsgCode { get; private set; }
+
+        /// <summary>
+        /// Takes the message's code when a serializer reads it.
+        /// </summary>
+        [OnDeserializing]
+        private void TakeCode(StreamingContext context)
+        {
+            MsgCode = ((IMessage)NewObject()).MsgCode;
+        }
 
         /// <summary>
         /// Reads the message from buff at index, its header first when withHeader is set; returns

@@ -2,6 +2,7 @@
 // each written as its value alone (the tag goes in front, written by the component that holds it).
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 
 namespace DMP
 {
@@ -20,6 +21,7 @@ namespace DMP
     /// <summary>
     /// Whatever a component's slot holds: a field, a component or a group.
     /// </summary>
+    [DataContract]
     public abstract class Element
     {
         public Tag Tag { get; internal set; }
@@ -41,10 +43,12 @@ namespace DMP
         internal abstract void Read(BinaryReader reader);
     }
 
+    [DataContract]
     public abstract class Field<T> : Element
     {
         protected Field(ushort tag) { Tag = tag; }
 
+        [DataMember]
         public T Value { get; set; }
 
         protected override object NewObject()
@@ -64,6 +68,7 @@ namespace DMP
         }
     }
 
+    [DataContract]
     public sealed class StringField : Field<string>
     {
         public StringField(ushort tag) : base(tag) { }
@@ -72,6 +77,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = reader.ReadString(); }
     }
 
+    [DataContract]
     public sealed class CharField : Field<char>
     {
         public CharField(ushort tag) : base(tag) { }
@@ -80,6 +86,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = (char)reader.ReadUInt16(); }
     }
 
+    [DataContract]
     public sealed class BoolField : Field<bool>
     {
         public BoolField(ushort tag) : base(tag) { }
@@ -88,6 +95,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = reader.ReadBoolean(); }
     }
 
+    [DataContract]
     public sealed class Int16Field : Field<short>
     {
         public Int16Field(ushort tag) : base(tag) { }
@@ -96,6 +104,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = reader.ReadInt16(); }
     }
 
+    [DataContract]
     public sealed class Int32Field : Field<int>
     {
         public Int32Field(ushort tag) : base(tag) { }
@@ -104,6 +113,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = reader.ReadInt32(); }
     }
 
+    [DataContract]
     public sealed class Int64Field : Field<long>
     {
         public Int64Field(ushort tag) : base(tag) { }
@@ -112,6 +122,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = reader.ReadInt64(); }
     }
 
+    [DataContract]
     public sealed class DoubleField : Field<double>
     {
         public DoubleField(ushort tag) : base(tag) { }
@@ -120,6 +131,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = reader.ReadDouble(); }
     }
 
+    [DataContract]
     public sealed class DateTimeField : Field<DateTime>
     {
         public DateTimeField(ushort tag) : base(tag) { }
@@ -128,6 +140,7 @@ namespace DMP
         internal override void Read(BinaryReader reader) { Value = DateTime.FromBinary(reader.ReadInt64()); }
     }
 
+    [DataContract]
     public sealed class BinaryField : Field<byte[]>
     {
         public BinaryField(ushort tag) : base(tag) { }
@@ -151,6 +164,7 @@ namespace DMP
         }
     }
 
+    [DataContract]
     public sealed class LongBinaryField : Field<byte[]>
     {
         public LongBinaryField(ushort tag) : base(tag) { }

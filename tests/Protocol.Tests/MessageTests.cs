@@ -10,7 +10,7 @@ public class MessageTests
 {
     static MessageTests() { Protocol.MessageManager.Initialize(); }
 
-    static QRYLoginClientInfoANS BuildAnswer()
+    internal static QRYLoginClientInfoANS BuildAnswer()
     {
         QRYLoginClientInfoANS answer = new QRYLoginClientInfoANS();
         answer.RequestID = 77L;
