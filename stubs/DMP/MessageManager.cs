@@ -105,7 +105,7 @@ namespace DMP
             if (type == null) return false;
             if (!type.IsInstanceOfType(msg))
             {
-                msg = MessageManager.NewMessage(header.MsgCode);
+                msg = (IMessage)Activator.CreateInstance(type);
                 if (msg.ReadFromBuffer(buff, index, false) <= 0) return false;
             }
             OnMessage(msg);
