@@ -1,4 +1,3 @@
-
 namespace Protocol
 {
     public partial class MessageManager : DMP.MessageManager
