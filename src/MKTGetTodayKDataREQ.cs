@@ -6,7 +6,7 @@ namespace Protocol {
   using DMP;
 
   /// <summary>
-  /// Message 80083.
+  /// Message 80093.
   /// </summary>
   [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
   public sealed class MKTGetTodayKDataREQ : BusinessMessage<MKTGetTodayKDataREQ> {
@@ -19,7 +19,7 @@ namespace Protocol {
       }
     }
 
-    public const uint MSGCODE = 80083;
+    public const uint MSGCODE = 80093;
 
     public MKTGetTodayKDataREQ() : base(MSGCODE) {
     }

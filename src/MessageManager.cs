@@ -385,7 +385,7 @@ namespace Protocol
             // needs its own field number.
             base.RegisterComponent(FieldNumbers.KDataDetail2, "KDataDetail2", new MKTGetKDataANS.KDataDetail2());
 
-            base.RegisterMessage(80083, typeof(MKTGetTodayKDataREQ));
+            base.RegisterMessage(80093, typeof(MKTGetTodayKDataREQ));
             base.RegisterMessage(80094, typeof(MKTGetTodayKDataANS));
             base.RegisterComponent(FieldNumbers.TodayKDataDetail, "TodayKDataDetail", new MKTGetTodayKDataANS.TodayKDataDetail());
 

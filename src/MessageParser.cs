@@ -2383,9 +2383,8 @@ namespace Protocol {
 
                     return true;
                 }
-                // Market-data block, 80010 to 80112. Most pairs use REQ plus one. The exception is
-                // the today-K-data pair, split over 80083 and 80094. 80090, 80092 and 80098 carry
-                // subscription answer types, and 80089, 80091 and 80097 match no case.
+                // Market-data block, 80010 to 80112. Most pairs use REQ plus one. 80090, 80092 and
+                // 80098 carry subscription answer types, and 80089, 80091 and 80097 match no case.
                 case 80010:
                 {
                     SubscribeREQ message = msg as SubscribeREQ;
@@ -2596,9 +2595,8 @@ namespace Protocol {
 
                     return true;
                 }
-                // MKTGetTodayKDataANS is dispatched under 80094, not 80084. A header with 80084
-                // goes to the base parser.
-                case 80083:
+                // The request for the answer at 80094.
+                case 80093:
                 {
                     MKTGetTodayKDataREQ message = msg as MKTGetTodayKDataREQ;
 
@@ -2703,8 +2701,7 @@ namespace Protocol {
 
                     return true;
                 }
-                // The answer type for the request at 80083. It sits here so the cases stay in
-                // ascending order.
+                // The answer type for the request at 80093.
                 case 80094:
                 {
                     MKTGetTodayKDataANS message = msg as MKTGetTodayKDataANS;

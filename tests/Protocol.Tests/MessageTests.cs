@@ -52,6 +52,7 @@ public class MessageTests
         }
         Assert.IsType<QRYLoginClientInfoANS.LoginClientInfo>(DMP.MessageManager.GetEntry("LoginClientInfo").New());
         Assert.Null(DMP.MessageManager.GetMessageType(99999));
+        Assert.Equal(typeof(MKTGetTodayKDataREQ), DMP.MessageManager.GetMessageType(MKTGetTodayKDataANS.MSGCODE - 1));
     }
 
     [Fact]
