@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class BasketTRDTradeOrderREQ : BusinessMessage<BasketTRDTradeOrderREQ> {
 
     static BasketTRDTradeOrderREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public BasketOrderDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.BasketOrderDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.BasketOrderDetails;
       private static readonly BasketOrderDetailsItem item = new BasketOrderDetailsItem();
 
       protected override object NewObject() {

@@ -24,25 +24,25 @@ namespace Protocol {
     [DataMember(EmitDefaultValue = false, Order = 0)]
     public Int64Field RequestID {
       get { return (Int64Field)StaticFields[0]; }
-      set { SetStaticFieldValue<Int64>((uint) 0, (Field<Int64>) value); }
+      set { SetStaticFieldValue(0, value); }
     }
 
     [DataMember(EmitDefaultValue = false, Order = 1)]
     public Int32Field SessionID {
       get { return (Int32Field)StaticFields[1]; }
-      set { SetStaticFieldValue<Int32>((uint) 1, (Field<Int32>) value); }
+      set { SetStaticFieldValue(1, value); }
     }
 
     [DataMember(EmitDefaultValue = false, Order = 2)]
     public Int32Field SequenceNo {
       get { return (Int32Field)StaticFields[2]; }
-      set { SetStaticFieldValue<Int32>((uint) 2, (Field<Int32>) value); }
+      set { SetStaticFieldValue(2, value); }
     }
 
     [DataMember(EmitDefaultValue = false, Order = 3)]
     public StringField MsgUID {
       get { return (StringField)StaticFields[3]; }
-      set { SetStaticFieldValue<String>((uint) 3, (Field<String>) value); }
+      set { SetStaticFieldValue(3, value); }
     }
 
     /// <summary>

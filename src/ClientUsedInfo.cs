@@ -20,7 +20,7 @@ namespace Protocol {
       public ClientUsedInfos() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.ClientUsedInfos;
+      public static readonly Tag TAGNUM = FieldNumbers.ClientUsedInfos;
 
       protected override object NewObject() {
         return new ClientUsedInfo.ClientUsedInfos();

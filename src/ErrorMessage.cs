@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class ErrorMessage : Component<ErrorMessage> {
 
     static ErrorMessage() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
 	List<ushort> fieldTagNums =
           new List<ushort> {
@@ -30,25 +29,25 @@ namespace Protocol {
     [DataMember(EmitDefaultValue = false, Order = 0)]
     public Int32Field ErrCode {
       get { return (Int32Field)StaticFields[0]; }
-      set { SetStaticFieldValue<Int32>((uint) 0, (Field<Int32>) value); }
+      set { SetStaticFieldValue(0, value); }
     }
 
     [DataMember(EmitDefaultValue = false, Order = 1)]
     public StringField ErrName {
       get { return (StringField)StaticFields[1]; }
-      set { SetStaticFieldValue<String>((uint) 1, (Field<String>) value); }
+      set { SetStaticFieldValue(1, value); }
     }
 
     [DataMember(EmitDefaultValue = false, Order = 2)]
     public StringField ErrMsg {
       get { return (StringField)StaticFields[2]; }
-      set { SetStaticFieldValue<String>((uint) 2, (Field<String>) value); }
+      set { SetStaticFieldValue(2, value); }
     }
 
     [DataMember(EmitDefaultValue = false, Order = 3)]
     public StringField ErrDescr {
       get { return (StringField)StaticFields[3]; }
-      set { SetStaticFieldValue<String>((uint) 3, (Field<String>) value); }
+      set { SetStaticFieldValue(3, value); }
     }
   }
 }

@@ -730,7 +730,7 @@ namespace Protocol
         {
             // Creates the dictionary before any entry is registered. Every ContainsKey call below
             // depends on it existing.
-            if (ErrorMessageDictionary == null) { ErrorMessageDictionary = new Dictionary<int, ErrorMessage>(); };
+            if (ErrorMessageDictionary == null) { ErrorMessageDictionary = new Dictionary<int, ErrorMessage>(); }
 
 
             // Every block follows the same pattern: check the code, build an entry, store it under

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class GWQRYAccountAssetANS : BusinessMessage<GWQRYAccountAssetANS> {
 
     static GWQRYAccountAssetANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public GroupAccountAsset2() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.GroupAccountAsset2;
+      public static readonly Tag TAGNUM = FieldNumbers.GroupAccountAsset2;
       private static readonly GroupAccountAsset2Item item = new GroupAccountAsset2Item();
 
       protected override object NewObject() {

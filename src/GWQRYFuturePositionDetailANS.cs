@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class GWQRYFuturePositionDetailANS : BusinessMessage<GWQRYFuturePositionDetailANS> {
 
     static GWQRYFuturePositionDetailANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public FuturePositionDetail() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.FuturePositionDetail;
+      public static readonly Tag TAGNUM = FieldNumbers.FuturePositionDetail;
       private static readonly FuturePositionDetailItem item = new FuturePositionDetailItem();
 
       protected override object NewObject() {

@@ -20,7 +20,7 @@ namespace Protocol {
       public LoginClientDealInfos() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.LoginClientDealInfos;
+      public static readonly Tag TAGNUM = FieldNumbers.LoginClientDealInfos;
 
       protected override object NewObject() {
         return new LoginClientDealInfo.LoginClientDealInfos();

@@ -253,7 +253,7 @@ namespace Protocol
                 /// swapped, the item would be built with a default tag.
                 /// </summary>
                 public static readonly DMP.Tag TAGNUM =
-                  (DMP.Tag)Protocol.FieldNumbers.SymbolBasicInfo;
+                  Protocol.FieldNumbers.SymbolBasicInfo;
                 /// <summary>
                 /// Created during type initialization, after TAGNUM is assigned. It holds no values
                 /// set by this class.

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class MKTGetETFListANS : BusinessMessage<MKTGetETFListANS> {
 
     static MKTGetETFListANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public ETFList() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.ETFList;
+      public static readonly Tag TAGNUM = FieldNumbers.ETFList;
       private static readonly ETFListItem item = new ETFListItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class ETFListItem : GroupItem<ETFListItem> {
         static ETFListItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public ETFListDetails() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.ETFListDetails;
+          public static readonly Tag TAGNUM = FieldNumbers.ETFListDetails;
           private static readonly ETFListDetailsItem item = new ETFListDetailsItem();
 
           protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class MKTGetKDataANS : BusinessMessage<MKTGetKDataANS> {
 
     static MKTGetKDataANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public KDataDetail2() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.KDataDetail2;
+      public static readonly Tag TAGNUM = FieldNumbers.KDataDetail2;
       private static readonly KDataDetail2Item item = new KDataDetail2Item();
 
       protected override object NewObject() {

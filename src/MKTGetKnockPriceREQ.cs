@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class MKTGetKnockPriceREQ : BusinessMessage<MKTGetKnockPriceREQ> {
 
     static MKTGetKnockPriceREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public GetKnockPriceReqGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.GetKnockPriceReqGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.GetKnockPriceReqGroup;
       private static readonly GetKnockPriceReqGroupItem item = new GetKnockPriceReqGroupItem();
 
       protected override object NewObject() {

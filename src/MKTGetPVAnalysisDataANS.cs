@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class MKTGetPVAnalysisDataANS : BusinessMessage<MKTGetPVAnalysisDataANS> {
 
     static MKTGetPVAnalysisDataANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public PVAnalysisData() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PVAnalysisData;
+      public static readonly Tag TAGNUM = FieldNumbers.PVAnalysisData;
       private static readonly PVAnalysisDataItem item = new PVAnalysisDataItem();
 
       protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class MKTGetPriceDiffANS : BusinessMessage<MKTGetPriceDiffANS> {
 
     static MKTGetPriceDiffANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public PriceDiffSet() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PriceDiffSet;
+      public static readonly Tag TAGNUM = FieldNumbers.PriceDiffSet;
       private static readonly PriceDiffSetItem item = new PriceDiffSetItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class PriceDiffSetItem : GroupItem<PriceDiffSetItem> {
         static PriceDiffSetItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public PriceDiffGroup() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.PriceDiffGroup;
+          public static readonly Tag TAGNUM = FieldNumbers.PriceDiffGroup;
           private static readonly PriceDiffGroupItem item = new PriceDiffGroupItem();
 
           protected override object NewObject() {

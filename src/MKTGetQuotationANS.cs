@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class MKTGetQuotationANS : BusinessMessage<MKTGetQuotationANS> {
 
     static MKTGetQuotationANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public SymbolQuotation() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.SymbolQuotation;
+      public static readonly Tag TAGNUM = FieldNumbers.SymbolQuotation;
       private static readonly SymbolQuotationItem item = new SymbolQuotationItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class SymbolQuotationItem : GroupItem<SymbolQuotationItem> {
         static SymbolQuotationItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public KDataDetail() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.KDataDetail;
+          public static readonly Tag TAGNUM = FieldNumbers.KDataDetail;
           private static readonly KDataDetailItem item = new KDataDetailItem();
 
           protected override object NewObject() {

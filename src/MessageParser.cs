@@ -28,7 +28,7 @@ namespace Protocol {
             // The compiler rejects a duplicate label, which keeps each code bound to a single
             // type. Cases are kept in ascending code order. There is no default branch: a code
             // that matches no label leaves the switch and reaches the base call after it.
-            switch ((uint)header.MsgCode)
+            switch (header.MsgCode)
             {
                 // Every case follows the same shape; 10001 shows it. If msg is already a
                 // SETLoginRegisterREQ, buff and index are never read. If msg is null or some other

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class NotifyThirdCommQueryConfigREQ : BusinessMessage<NotifyThirdCommQueryConfigREQ> {
 
     static NotifyThirdCommQueryConfigREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -62,7 +61,7 @@ namespace Protocol {
       public QueryCodeResultGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.QueryCodeResultGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.QueryCodeResultGroup;
       private static readonly QueryCodeResultGroupItem item = new QueryCodeResultGroupItem();
 
       protected override object NewObject() {
@@ -88,7 +87,7 @@ namespace Protocol {
       public QueryConditionGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.QueryConditionGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.QueryConditionGroup;
       private static readonly QueryConditionGroupItem item = new QueryConditionGroupItem();
 
       protected override object NewObject() {
@@ -114,7 +113,7 @@ namespace Protocol {
       public QueryResultColumnGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.QueryResultColumnGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.QueryResultColumnGroup;
       private static readonly QueryResultColumnGroupItem item = new QueryResultColumnGroupItem();
 
       protected override object NewObject() {

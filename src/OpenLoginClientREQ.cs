@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class OpenLoginClientREQ : BusinessMessage<OpenLoginClientREQ> {
 
     static OpenLoginClientREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public OpenLoginClientDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.OpenLoginClientDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.OpenLoginClientDetails;
       private static readonly OpenLoginClientDetailsItem item = new OpenLoginClientDetailsItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class OpenLoginClientDetailsItem : GroupItem<OpenLoginClientDetailsItem> {
         static OpenLoginClientDetailsItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public AcctInfo() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.AcctInfo;
+          public static readonly Tag TAGNUM = FieldNumbers.AcctInfo;
           private static readonly AcctInfoItem item = new AcctInfoItem();
 
           protected override object NewObject() {

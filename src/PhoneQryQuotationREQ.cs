@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class PhoneQryQuotationREQ : BusinessMessage<PhoneQryQuotationREQ> {
 
     static PhoneQryQuotationREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public PhoneQryQuotationDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PhoneQryQuotationDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.PhoneQryQuotationDetails;
       private static readonly PhoneQryQuotationDetailsItem item = new PhoneQryQuotationDetailsItem();
 
       protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class PhoneQryStockPositionANS : BusinessMessage<PhoneQryStockPositionANS> {
 
     static PhoneQryStockPositionANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public PhoneStockPositionDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PhoneStockPositionDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.PhoneStockPositionDetails;
       private static readonly PhoneStockPositionDetailsItem item = new PhoneStockPositionDetailsItem();
 
       protected override object NewObject() {

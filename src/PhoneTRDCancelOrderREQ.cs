@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class PhoneTRDCancelOrderREQ : BusinessMessage<PhoneTRDCancelOrderREQ> {
 
     static PhoneTRDCancelOrderREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public PhoneCancelOrderDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PhoneCancelOrderDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.PhoneCancelOrderDetails;
       private static readonly PhoneCancelOrderDetailsItem item = new PhoneCancelOrderDetailsItem();
 
       protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYBasketListANS : BusinessMessage<QRYBasketListANS> {
 
     static QRYBasketListANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public BasketInfo() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.BasketInfo;
+      public static readonly Tag TAGNUM = FieldNumbers.BasketInfo;
       private static readonly BasketInfoItem item = new BasketInfoItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class BasketInfoItem : GroupItem<BasketInfoItem> {
         static BasketInfoItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public BasketList2() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.BasketList2;
+          public static readonly Tag TAGNUM = FieldNumbers.BasketList2;
           private static readonly BasketList2Item item = new BasketList2Item();
 
           protected override object NewObject() {

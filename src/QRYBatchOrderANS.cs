@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYBatchOrderANS : BusinessMessage<QRYBatchOrderANS> {
 
     static QRYBatchOrderANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -55,7 +54,7 @@ namespace Protocol {
       public CompleteBasketGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.CompleteBasketGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.CompleteBasketGroup;
       private static readonly CompleteBasketGroupItem item = new CompleteBasketGroupItem();
 
       protected override object NewObject() {
@@ -81,7 +80,7 @@ namespace Protocol {
       public RunningBasketGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.RunningBasketGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.RunningBasketGroup;
       private static readonly RunningBasketGroupItem item = new RunningBasketGroupItem();
 
       protected override object NewObject() {
@@ -91,7 +90,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class RunningBasketGroupItem : GroupItem<RunningBasketGroupItem> {
         static RunningBasketGroupItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -120,7 +119,7 @@ namespace Protocol {
           public BasketStockDetail() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.BasketStockDetail;
+          public static readonly Tag TAGNUM = FieldNumbers.BasketStockDetail;
           private static readonly BasketStockDetailItem item = new BasketStockDetailItem();
 
           protected override object NewObject() {

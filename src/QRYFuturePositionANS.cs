@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYFuturePositionANS : BusinessMessage<QRYFuturePositionANS> {
 
     static QRYFuturePositionANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -55,7 +54,7 @@ namespace Protocol {
       public FuturePositionGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.FuturePositionGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.FuturePositionGroup;
       private static readonly FuturePositionGroupItem item = new FuturePositionGroupItem();
 
       protected override object NewObject() {
@@ -81,7 +80,7 @@ namespace Protocol {
       public OptionFutPositionGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.OptionFutPositionGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.OptionFutPositionGroup;
       private static readonly OptionFutPositionGroupItem item = new OptionFutPositionGroupItem();
 
       protected override object NewObject() {

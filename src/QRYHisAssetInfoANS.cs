@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYHisAssetInfoANS : BusinessMessage<QRYHisAssetInfoANS> {
 
     static QRYHisAssetInfoANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -55,7 +54,7 @@ namespace Protocol {
       public HisAcctAssetGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.HisAcctAssetGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.HisAcctAssetGroup;
       private static readonly HisAcctAssetGroupItem item = new HisAcctAssetGroupItem();
 
       protected override object NewObject() {
@@ -81,7 +80,7 @@ namespace Protocol {
       public HisAcctPositionGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.HisAcctPositionGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.HisAcctPositionGroup;
       private static readonly HisAcctPositionGroupItem item = new HisAcctPositionGroupItem();
 
       protected override object NewObject() {

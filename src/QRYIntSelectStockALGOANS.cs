@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYIntSelectStockALGOANS : BusinessMessage<QRYIntSelectStockALGOANS> {
 
     static QRYIntSelectStockALGOANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public IntSelectStockGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.IntSelectStockGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.IntSelectStockGroup;
       private static readonly IntSelectStockGroupItem item = new IntSelectStockGroupItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class IntSelectStockGroupItem : GroupItem<IntSelectStockGroupItem> {
         static IntSelectStockGroupItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public IntSelectStockAlgoGroup() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.IntSelectStockAlgoGroup;
+          public static readonly Tag TAGNUM = FieldNumbers.IntSelectStockAlgoGroup;
           private static readonly IntSelectStockAlgoGroupItem item = new IntSelectStockAlgoGroupItem();
 
           protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -17,7 +16,7 @@ namespace Protocol {
     /// listed in the item class.
     /// </summary>
     static QRYLoginClientInfoANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
 	List<ushort> fieldTagNums =
@@ -50,7 +49,7 @@ namespace Protocol {
       // Total matching records across all pages, not the number of items in this reply. A client
       // uses it with PageSize to work out the page count.
       get { return (Int32Field)StaticFields[5]; }
-      set { SetStaticFieldValue<Int32>((uint) 5, (Field<Int32>) value); }
+      set { SetStaticFieldValue(5, value); }
     }
     
     /* "LoginClientInfo组": LoginClientInfo */
@@ -75,7 +74,7 @@ namespace Protocol {
       /// Each item passes this same tag to its base constructor, which ties every item to this
       /// group.
       /// </summary>
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.LoginClientInfo;
+      public static readonly Tag TAGNUM = FieldNumbers.LoginClientInfo;
       private static readonly LoginClientInfoItem item = new LoginClientInfoItem();
 
       protected override object NewObject() {
@@ -90,7 +89,7 @@ namespace Protocol {
         /// indexes, from AuthCode at 0 to AuthSign at 22.
         /// </summary>
         static LoginClientInfoItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
 	    // If this list is reordered, every property index after the change must be updated to
 	    // match.
@@ -118,77 +117,77 @@ namespace Protocol {
         public StringField AuthCode {
           // Item indexes start at 0 here, unlike the message fields, which start at 5.
           get { return (StringField)StaticFields[0]; }
-          set { SetStaticFieldValue<String>((uint) 0, (Field<String>) value); }
+          set { SetStaticFieldValue(0, value); }
         }
         
         /* "登录账号":  */
         [DataMember(EmitDefaultValue = false, Order = 1)]
         public StringField LoginID {
           get { return (StringField)StaticFields[1]; }
-          set { SetStaticFieldValue<String>((uint) 1, (Field<String>) value); }
+          set { SetStaticFieldValue(1, value); }
         }
         
         /* "登录口令":  */
         [DataMember(EmitDefaultValue = false, Order = 2)]
         public StringField LoginPwd {
           get { return (StringField)StaticFields[2]; }
-          set { SetStaticFieldValue<String>((uint) 2, (Field<String>) value); }
+          set { SetStaticFieldValue(2, value); }
         }
         
         /* "邮件地址":  */
         [DataMember(EmitDefaultValue = false, Order = 3)]
         public StringField Email {
           get { return (StringField)StaticFields[3]; }
-          set { SetStaticFieldValue<String>((uint) 3, (Field<String>) value); }
+          set { SetStaticFieldValue(3, value); }
         }
         
         /* "移动电话":  */
         [DataMember(EmitDefaultValue = false, Order = 4)]
         public StringField MobilePhone {
           get { return (StringField)StaticFields[4]; }
-          set { SetStaticFieldValue<String>((uint) 4, (Field<String>) value); }
+          set { SetStaticFieldValue(4, value); }
         }
         
         /* "固定电话":  */
         [DataMember(EmitDefaultValue = false, Order = 5)]
         public StringField Telephone {
           get { return (StringField)StaticFields[5]; }
-          set { SetStaticFieldValue<String>((uint) 5, (Field<String>) value); }
+          set { SetStaticFieldValue(5, value); }
         }
         
         /* "预留信息":  */
         [DataMember(EmitDefaultValue = false, Order = 6)]
         public StringField PreReserveMsg {
           get { return (StringField)StaticFields[6]; }
-          set { SetStaticFieldValue<String>((uint) 6, (Field<String>) value); }
+          set { SetStaticFieldValue(6, value); }
         }
         
         /* "联系地址":  */
         [DataMember(EmitDefaultValue = false, Order = 7)]
         public StringField Address {
           get { return (StringField)StaticFields[7]; }
-          set { SetStaticFieldValue<String>((uint) 7, (Field<String>) value); }
+          set { SetStaticFieldValue(7, value); }
         }
         
         /* "开户时间":  */
         [DataMember(EmitDefaultValue = false, Order = 8)]
         public Int64Field OpenDate {
           get { return (Int64Field)StaticFields[8]; }
-          set { SetStaticFieldValue<Int64>((uint) 8, (Field<Int64>) value); }
+          set { SetStaticFieldValue(8, value); }
         }
         
         /* "最后登录IP":  */
         [DataMember(EmitDefaultValue = false, Order = 9)]
         public StringField LastLoginIP {
           get { return (StringField)StaticFields[9]; }
-          set { SetStaticFieldValue<String>((uint) 9, (Field<String>) value); }
+          set { SetStaticFieldValue(9, value); }
         }
         
         /* "最后登录时间":  */
         [DataMember(EmitDefaultValue = false, Order = 10)]
         public Int64Field LastLoginDate {
           get { return (Int64Field)StaticFields[10]; }
-          set { SetStaticFieldValue<Int64>((uint) 10, (Field<Int64>) value); }
+          set { SetStaticFieldValue(10, value); }
         }
         
         /// <summary>
@@ -198,14 +197,14 @@ namespace Protocol {
         [DataMember(EmitDefaultValue = false, Order = 11)]
         public StringField AuthService {
           get { return (StringField)StaticFields[11]; }
-          set { SetStaticFieldValue<String>((uint) 11, (Field<String>) value); }
+          set { SetStaticFieldValue(11, value); }
         }
         
         /* "过期时间": */
         [DataMember(EmitDefaultValue = false, Order = 12)]
         public Int64Field ExpireDate {
           get { return (Int64Field)StaticFields[12]; }
-          set { SetStaticFieldValue<Int64>((uint) 12, (Field<Int64>) value); }
+          set { SetStaticFieldValue(12, value); }
         }
         
         /* "验证码关联的帐号数量":  */
@@ -213,7 +212,7 @@ namespace Protocol {
         public Int16Field AcctIdNum {
           // Count of accounts linked to this client's auth code.
           get { return (Int16Field)StaticFields[13]; }
-          set { SetStaticFieldValue<Int16>((uint) 13, (Field<Int16>) value); }
+          set { SetStaticFieldValue(13, value); }
         }
         
         /* "登录账号状态":  */
@@ -222,21 +221,21 @@ namespace Protocol {
           // Values follow the request filter: 0 normal, 1 locked, 2 not activated. -1 appears only
           // as the "all" filter in requests.
           get { return (Int16Field)StaticFields[14]; }
-          set { SetStaticFieldValue<Int16>((uint) 14, (Field<Int16>) value); }
+          set { SetStaticFieldValue(14, value); }
         }
         
         /* "是否第一次登录":  */
         [DataMember(EmitDefaultValue = false, Order = 15)]
         public CharField FirstFlag {
           get { return (CharField)StaticFields[15]; }
-          set { SetStaticFieldValue<Char>((uint) 15, (Field<Char>) value); }
+          set { SetStaticFieldValue(15, value); }
         }
         
         /* "备注":  */
         [DataMember(EmitDefaultValue = false, Order = 16)]
         public StringField memo {
           get { return (StringField)StaticFields[16]; }
-          set { SetStaticFieldValue<String>((uint) 16, (Field<String>) value); }
+          set { SetStaticFieldValue(16, value); }
         }
         
         /* "客户类型": 标识该LoginClientInfo里对应的TradeClientInfo类型 */
@@ -244,21 +243,21 @@ namespace Protocol {
         public Int16Field ClientType {
           // Identifies the TradeClientInfo type that goes with this login record.
           get { return (Int16Field)StaticFields[17]; }
-          set { SetStaticFieldValue<Int16>((uint) 17, (Field<Int16>) value); }
+          set { SetStaticFieldValue(17, value); }
         }
         
         /* "登录账号个数": */
         [DataMember(EmitDefaultValue = false, Order = 18)]
         public Int16Field AcctCount {
           get { return (Int16Field)StaticFields[18]; }
-          set { SetStaticFieldValue<Int16>((uint) 18, (Field<Int16>) value); }
+          set { SetStaticFieldValue(18, value); }
         }
         
         /* "登录账户": */
         [DataMember(EmitDefaultValue = false, Order = 19)]
         public StringField LoginName {
           get { return (StringField)StaticFields[19]; }
-          set { SetStaticFieldValue<String>((uint) 19, (Field<String>) value); }
+          set { SetStaticFieldValue(19, value); }
         }
         
         /* "营业部代码": 该字段为空表示未知。 */
@@ -267,7 +266,7 @@ namespace Protocol {
           // An empty value here means the branch is unknown. That differs from the request, where
           // empty means no filter.
           get { return (StringField)StaticFields[20]; }
-          set { SetStaticFieldValue<String>((uint) 20, (Field<String>) value); }
+          set { SetStaticFieldValue(20, value); }
         }
         
         /* "开户权限": -1：全部，0：有，1：无 */
@@ -275,14 +274,14 @@ namespace Protocol {
         public Int16Field PermissionStatus {
           // Same coding as the request filter: 0 has permission, 1 has none.
           get { return (Int16Field)StaticFields[21]; }
-          set { SetStaticFieldValue<Int16>((uint) 21, (Field<Int16>) value); }
+          set { SetStaticFieldValue(21, value); }
         }
         
         /* "客户签名": 客户签名 */
         [DataMember(EmitDefaultValue = false, Order = 22)]
         public CharField AuthSign {
           get { return (CharField)StaticFields[22]; }
-          set { SetStaticFieldValue<Char>((uint) 22, (Field<Char>) value); }
+          set { SetStaticFieldValue(22, value); }
         }
 
       /// <summary>

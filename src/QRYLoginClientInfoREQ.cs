@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -17,7 +16,7 @@ namespace Protocol {
     /// filters in property order.
     /// </summary>
     static QRYLoginClientInfoREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
 	// PageSize sits at index 5 and PermissionStatus at index 15. Keep this order aligned with the
@@ -54,7 +53,7 @@ namespace Protocol {
     public Int32Field PageSize {
       // Allowed range is 1 to 200 rows per page.
       get { return (Int32Field)StaticFields[5]; }
-      set { SetStaticFieldValue<Int32>((uint) 5, (Field<Int32>) value); }
+      set { SetStaticFieldValue(5, value); }
     }
     
     /* "当前页数": 取值1~100 */
@@ -63,7 +62,7 @@ namespace Protocol {
       // Pages count from 1, up to 100. With PageSize 200 that reaches at most 200 × 100 = 20,000
       // records.
       get { return (Int32Field)StaticFields[6]; }
-      set { SetStaticFieldValue<Int32>((uint) 6, (Field<Int32>) value); }
+      set { SetStaticFieldValue(6, value); }
     }
     
     /* "搜索条件": 模糊查询：营业部，客户名称，证件号码，手机号 */
@@ -71,14 +70,14 @@ namespace Protocol {
     public StringField SearchText {
       // Fuzzy match over branch, client name, ID number and mobile number.
       get { return (StringField)StaticFields[7]; }
-      set { SetStaticFieldValue<String>((uint) 7, (Field<String>) value); }
+      set { SetStaticFieldValue(7, value); }
     }
     
     /* "登录账户": */
     [DataMember(EmitDefaultValue = false, Order = 8)]
     public StringField LoginName {
       get { return (StringField)StaticFields[8]; }
-      set { SetStaticFieldValue<String>((uint) 8, (Field<String>) value); }
+      set { SetStaticFieldValue(8, value); }
     }
     
     /* "开户开始日期": */
@@ -87,28 +86,28 @@ namespace Protocol {
       // Start and end dates come as a pair and bound the account-opening time. The numeric
       // encoding is not fixed here.
       get { return (Int64Field)StaticFields[9]; }
-      set { SetStaticFieldValue<Int64>((uint) 9, (Field<Int64>) value); }
+      set { SetStaticFieldValue(9, value); }
     }
     
     /* "开户结束日期": */
     [DataMember(EmitDefaultValue = false, Order = 10)]
     public Int64Field OpenEndDate {
       get { return (Int64Field)StaticFields[10]; }
-      set { SetStaticFieldValue<Int64>((uint) 10, (Field<Int64>) value); }
+      set { SetStaticFieldValue(10, value); }
     }
     
     /* "最后登录起始日期": */
     [DataMember(EmitDefaultValue = false, Order = 11)]
     public Int64Field LastLoginStartDate {
       get { return (Int64Field)StaticFields[11]; }
-      set { SetStaticFieldValue<Int64>((uint) 11, (Field<Int64>) value); }
+      set { SetStaticFieldValue(11, value); }
     }
     
     /* "最后登录结束日期": */
     [DataMember(EmitDefaultValue = false, Order = 12)]
     public Int64Field LastLoginEndDate {
       get { return (Int64Field)StaticFields[12]; }
-      set { SetStaticFieldValue<Int64>((uint) 12, (Field<Int64>) value); }
+      set { SetStaticFieldValue(12, value); }
     }
     
     /* "营业部代码": 该字段可以为空，表示不按营业部过滤。 */
@@ -116,7 +115,7 @@ namespace Protocol {
     public StringField BranchId {
       // Leaving this empty means no filtering by branch.
       get { return (StringField)StaticFields[13]; }
-      set { SetStaticFieldValue<String>((uint) 13, (Field<String>) value); }
+      set { SetStaticFieldValue(13, value); }
     }
     
     /* "登录账号状态": 传入查询状态的过滤条件: -1：全部，0：正常，1：被锁定，2：未激活 */
@@ -124,7 +123,7 @@ namespace Protocol {
     public Int16Field LoginStatus {
       // Status filter: -1 all, 0 normal, 1 locked, 2 not activated.
       get { return (Int16Field)StaticFields[14]; }
-      set { SetStaticFieldValue<Int16>((uint) 14, (Field<Int16>) value); }
+      set { SetStaticFieldValue(14, value); }
     }
     
     /* "开户权限": -1：全部，0：有，1：无 */
@@ -132,7 +131,7 @@ namespace Protocol {
     public Int16Field PermissionStatus {
       // Permission filter: -1 all, 0 has permission, 1 has none.
       get { return (Int16Field)StaticFields[15]; }
-      set { SetStaticFieldValue<Int16>((uint) 15, (Field<Int16>) value); }
+      set { SetStaticFieldValue(15, value); }
     }
 }
 }

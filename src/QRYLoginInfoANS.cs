@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYLoginInfoANS : BusinessMessage<QRYLoginInfoANS> {
 
     static QRYLoginInfoANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -55,7 +54,7 @@ namespace Protocol {
       public LoginMultiAccount() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.LoginMultiAccount;
+      public static readonly Tag TAGNUM = FieldNumbers.LoginMultiAccount;
       private static readonly LoginMultiAccountItem item = new LoginMultiAccountItem();
 
       protected override object NewObject() {
@@ -81,7 +80,7 @@ namespace Protocol {
       public GrantMarketGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.GrantMarketGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.GrantMarketGroup;
       private static readonly GrantMarketGroupItem item = new GrantMarketGroupItem();
 
       protected override object NewObject() {

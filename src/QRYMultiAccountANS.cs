@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYMultiAccountANS : BusinessMessage<QRYMultiAccountANS> {
 
     static QRYMultiAccountANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public MultiAccount() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.MultiAccount;
+      public static readonly Tag TAGNUM = FieldNumbers.MultiAccount;
       private static readonly MultiAccountItem item = new MultiAccountItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class MultiAccountItem : GroupItem<MultiAccountItem> {
         static MultiAccountItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public MultiRegistration() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.MultiRegistration;
+          public static readonly Tag TAGNUM = FieldNumbers.MultiRegistration;
           private static readonly MultiRegistrationItem item = new MultiRegistrationItem();
 
           protected override object NewObject() {

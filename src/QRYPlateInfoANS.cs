@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYPlateInfoANS : BusinessMessage<QRYPlateInfoANS> {
 
     static QRYPlateInfoANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -55,7 +54,7 @@ namespace Protocol {
       public PlateDefine() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PlateDefine;
+      public static readonly Tag TAGNUM = FieldNumbers.PlateDefine;
       private static readonly PlateDefineItem item = new PlateDefineItem();
 
       protected override object NewObject() {
@@ -65,7 +64,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class PlateDefineItem : GroupItem<PlateDefineItem> {
         static PlateDefineItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -94,7 +93,7 @@ namespace Protocol {
           public PlateDefineList() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.PlateDefineList;
+          public static readonly Tag TAGNUM = FieldNumbers.PlateDefineList;
           private static readonly PlateDefineListItem item = new PlateDefineListItem();
 
           protected override object NewObject() {
@@ -126,7 +125,7 @@ namespace Protocol {
       public PlateDetail() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.PlateDetail;
+      public static readonly Tag TAGNUM = FieldNumbers.PlateDetail;
       private static readonly PlateDetailItem item = new PlateDetailItem();
 
       protected override object NewObject() {
@@ -136,7 +135,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class PlateDetailItem : GroupItem<PlateDetailItem> {
         static PlateDetailItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -165,7 +164,7 @@ namespace Protocol {
           public PlateDetailList() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.PlateDetailList;
+          public static readonly Tag TAGNUM = FieldNumbers.PlateDetailList;
           private static readonly PlateDetailListItem item = new PlateDetailListItem();
 
           protected override object NewObject() {

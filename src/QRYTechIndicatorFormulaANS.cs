@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYTechIndicatorFormulaANS : BusinessMessage<QRYTechIndicatorFormulaANS> {
 
     static QRYTechIndicatorFormulaANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public TechIndicatorFormula() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.TechIndicatorFormula;
+      public static readonly Tag TAGNUM = FieldNumbers.TechIndicatorFormula;
       private static readonly TechIndicatorFormulaItem item = new TechIndicatorFormulaItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class TechIndicatorFormulaItem : GroupItem<TechIndicatorFormulaItem> {
         static TechIndicatorFormulaItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -87,7 +86,7 @@ namespace Protocol {
           public TechIndicatorParameter() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.TechIndicatorParameter;
+          public static readonly Tag TAGNUM = FieldNumbers.TechIndicatorParameter;
           private static readonly TechIndicatorParameterItem item = new TechIndicatorParameterItem();
 
           protected override object NewObject() {

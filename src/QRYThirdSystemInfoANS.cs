@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QRYThirdSystemInfoANS : BusinessMessage<QRYThirdSystemInfoANS> {
 
     static QRYThirdSystemInfoANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public ThirdSystemInfo() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.ThirdSystemInfo;
+      public static readonly Tag TAGNUM = FieldNumbers.ThirdSystemInfo;
       private static readonly ThirdSystemInfoItem item = new ThirdSystemInfoItem();
 
       protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QryCreditStksDiffANS : BusinessMessage<QryCreditStksDiffANS> {
 
     static QryCreditStksDiffANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -62,7 +61,7 @@ namespace Protocol {
       public CreditAssureStksDiffGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.CreditAssureStksDiffGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.CreditAssureStksDiffGroup;
       private static readonly CreditAssureStksDiffGroupItem item = new CreditAssureStksDiffGroupItem();
 
       protected override object NewObject() {
@@ -88,7 +87,7 @@ namespace Protocol {
       public CreditCashStksDiffGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.CreditCashStksDiffGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.CreditCashStksDiffGroup;
       private static readonly CreditCashStksDiffGroupItem item = new CreditCashStksDiffGroupItem();
 
       protected override object NewObject() {
@@ -114,7 +113,7 @@ namespace Protocol {
       public CreditShareStksDiffGroup() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.CreditShareStksDiffGroup;
+      public static readonly Tag TAGNUM = FieldNumbers.CreditShareStksDiffGroup;
       private static readonly CreditShareStksDiffGroupItem item = new CreditShareStksDiffGroupItem();
 
       protected override object NewObject() {

@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class QryOptionArbitrageInfoANS : BusinessMessage<QryOptionArbitrageInfoANS> {
 
     static QryOptionArbitrageInfoANS() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public OptionArbitrageInfos() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.OptionArbitrageInfos;
+      public static readonly Tag TAGNUM = FieldNumbers.OptionArbitrageInfos;
       private static readonly OptionArbitrageInfosItem item = new OptionArbitrageInfosItem();
 
       protected override object NewObject() {
@@ -58,7 +57,7 @@ namespace Protocol {
       [DataContract(Namespace="http://hts.dorsanex.com/Protocol")]
       public sealed class OptionArbitrageInfosItem : GroupItem<OptionArbitrageInfosItem> {
         static OptionArbitrageInfosItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
             List<ushort> fieldTagNums =
               new List<ushort> {
@@ -94,7 +93,7 @@ namespace Protocol {
           public OptionShareHoldings() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.OptionShareHoldings;
+          public static readonly Tag TAGNUM = FieldNumbers.OptionShareHoldings;
           private static readonly OptionShareHoldingsItem item = new OptionShareHoldingsItem();
 
           protected override object NewObject() {
@@ -120,7 +119,7 @@ namespace Protocol {
           public BatchSerialNoGroup() : base(TAGNUM) {
           }
 
-          public static readonly Tag TAGNUM = (ushort)FieldNumbers.BatchSerialNoGroup;
+          public static readonly Tag TAGNUM = FieldNumbers.BatchSerialNoGroup;
           private static readonly BatchSerialNoGroupItem item = new BatchSerialNoGroupItem();
 
           protected override object NewObject() {

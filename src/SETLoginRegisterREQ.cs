@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -17,7 +16,7 @@ namespace Protocol {
     /// being filled twice if another thread reaches it first.
     /// </summary>
     static SETLoginRegisterREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         // Base tags go first and this message's tags follow them. The property indexes below start
         // at 5 and rely on this order.
@@ -63,77 +62,77 @@ namespace Protocol {
       get { return (StringField)StaticFields[5]; }
       // Because EmitDefaultValue is false, an unset field is left out of the serialized message
       // rather than sent as empty.
-      set { SetStaticFieldValue<String>((uint) 5, (Field<String>) value); }
+      set { SetStaticFieldValue(5, value); }
     }
     
     /* "登录账户":  */
     [DataMember(EmitDefaultValue = false, Order = 6)]
     public StringField LoginID {
       get { return (StringField)StaticFields[6]; }
-      set { SetStaticFieldValue<String>((uint) 6, (Field<String>) value); }
+      set { SetStaticFieldValue(6, value); }
     }
     
     /* "登录口令":  */
     [DataMember(EmitDefaultValue = false, Order = 7)]
     public StringField LoginPwd {
       get { return (StringField)StaticFields[7]; }
-      set { SetStaticFieldValue<String>((uint) 7, (Field<String>) value); }
+      set { SetStaticFieldValue(7, value); }
     }
     
     /* "新密码":  */
     [DataMember(EmitDefaultValue = false, Order = 8)]
     public StringField NewPassword {
       get { return (StringField)StaticFields[8]; }
-      set { SetStaticFieldValue<String>((uint) 8, (Field<String>) value); }
+      set { SetStaticFieldValue(8, value); }
     }
     
     /* "登录问题":  */
     [DataMember(EmitDefaultValue = false, Order = 9)]
     public StringField LoginQuestion {
       get { return (StringField)StaticFields[9]; }
-      set { SetStaticFieldValue<String>((uint) 9, (Field<String>) value); }
+      set { SetStaticFieldValue(9, value); }
     }
     
     /* "登录答案":  */
     [DataMember(EmitDefaultValue = false, Order = 10)]
     public StringField LoginAnswer {
       get { return (StringField)StaticFields[10]; }
-      set { SetStaticFieldValue<String>((uint) 10, (Field<String>) value); }
+      set { SetStaticFieldValue(10, value); }
     }
     
     /* "邮件地址":  */
     [DataMember(EmitDefaultValue = false, Order = 11)]
     public StringField Email {
       get { return (StringField)StaticFields[11]; }
-      set { SetStaticFieldValue<String>((uint) 11, (Field<String>) value); }
+      set { SetStaticFieldValue(11, value); }
     }
     
     /* "移动电话":  */
     [DataMember(EmitDefaultValue = false, Order = 12)]
     public StringField MobilePhone {
       get { return (StringField)StaticFields[12]; }
-      set { SetStaticFieldValue<String>((uint) 12, (Field<String>) value); }
+      set { SetStaticFieldValue(12, value); }
     }
     
     /* "固定电话":  */
     [DataMember(EmitDefaultValue = false, Order = 13)]
     public StringField Telephone {
       get { return (StringField)StaticFields[13]; }
-      set { SetStaticFieldValue<String>((uint) 13, (Field<String>) value); }
+      set { SetStaticFieldValue(13, value); }
     }
     
     /* "预留信息":  */
     [DataMember(EmitDefaultValue = false, Order = 14)]
     public StringField PreReserveMsg {
       get { return (StringField)StaticFields[14]; }
-      set { SetStaticFieldValue<String>((uint) 14, (Field<String>) value); }
+      set { SetStaticFieldValue(14, value); }
     }
     
     /* "联系地址":  */
     [DataMember(EmitDefaultValue = false, Order = 15)]
     public StringField Address {
       get { return (StringField)StaticFields[15]; }
-      set { SetStaticFieldValue<String>((uint) 15, (Field<String>) value); }
+      set { SetStaticFieldValue(15, value); }
     }
     
     /* "更新标志":  */
@@ -141,7 +140,7 @@ namespace Protocol {
     public CharField UpdateFlag {
       // A single character rather than a string; its accepted values are not defined here.
       get { return (CharField)StaticFields[16]; }
-      set { SetStaticFieldValue<Char>((uint) 16, (Field<Char>) value); }
+      set { SetStaticFieldValue(16, value); }
     }
 }
 }

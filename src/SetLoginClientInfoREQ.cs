@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -17,7 +16,7 @@ namespace Protocol {
     /// group tag.
     /// </summary>
     static SetLoginClientInfoREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
 	// UpdateFlag maps to index 5 and the group to index 6, so keep the order matched to the
@@ -50,7 +49,7 @@ namespace Protocol {
     [DataMember(EmitDefaultValue = false, Order = 5)]
     public CharField UpdateFlag {
       get { return (CharField)StaticFields[5]; }
-      set { SetStaticFieldValue<Char>((uint) 5, (Field<Char>) value); }
+      set { SetStaticFieldValue(5, value); }
     }
     
     /* "SetLoginClientInfo组": SetLoginClientInfo */
@@ -70,7 +69,7 @@ namespace Protocol {
       public SetLoginClientInfo() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.SetLoginClientInfo;
+      public static readonly Tag TAGNUM = FieldNumbers.SetLoginClientInfo;
       private static readonly SetLoginClientInfoItem item = new SetLoginClientInfoItem();
 
       protected override object NewObject() {
@@ -84,7 +83,7 @@ namespace Protocol {
         /// Item indexes run from 0 to 3 in list order: AuthCode, AcctIdNum, memo, ClientType.
         /// </summary>
         static SetLoginClientInfoItem() {
-          lock (((ICollection)FieldTagNums).SyncRoot) {
+          lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
 	    List<ushort> fieldTagNums =
               new List<ushort> {
@@ -104,21 +103,21 @@ namespace Protocol {
         public StringField AuthCode {
           // The auth code identifies which login this item updates.
           get { return (StringField)StaticFields[0]; }
-          set { SetStaticFieldValue<String>((uint) 0, (Field<String>) value); }
+          set { SetStaticFieldValue(0, value); }
         }
         
         /* "验证码关联的帐号数量":  */
         [DataMember(EmitDefaultValue = false, Order = 1)]
         public Int16Field AcctIdNum {
           get { return (Int16Field)StaticFields[1]; }
-          set { SetStaticFieldValue<Int16>((uint) 1, (Field<Int16>) value); }
+          set { SetStaticFieldValue(1, value); }
         }
         
         /* "备注":  */
         [DataMember(EmitDefaultValue = false, Order = 2)]
         public StringField memo {
           get { return (StringField)StaticFields[2]; }
-          set { SetStaticFieldValue<String>((uint) 2, (Field<String>) value); }
+          set { SetStaticFieldValue(2, value); }
         }
         
         /* "客户类型": 标识该LoginClientInfo里对应的TradeClientInfo类型 */
@@ -127,7 +126,7 @@ namespace Protocol {
           // Same meaning as ClientType in the query answer items, so both sides need to share its
           // value coding.
           get { return (Int16Field)StaticFields[3]; }
-          set { SetStaticFieldValue<Int16>((uint) 3, (Field<Int16>) value); }
+          set { SetStaticFieldValue(3, value); }
         }
 
       /// <summary>

@@ -20,7 +20,7 @@ namespace Protocol {
       public GroupShareHoldingDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.GroupShareHoldingDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.GroupShareHoldingDetails;
 
       protected override object NewObject() {
         return new ShareHoldingDetail.GroupShareHoldingDetails();

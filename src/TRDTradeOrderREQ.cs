@@ -1,7 +1,6 @@
 namespace Protocol {
   using System.Runtime.Serialization;
   using System;
-  using System.Collections;
   using System.Collections.Generic;
   using DMP;
 
@@ -12,7 +11,7 @@ namespace Protocol {
   public sealed class TRDTradeOrderREQ : BusinessMessage<TRDTradeOrderREQ> {
 
     static TRDTradeOrderREQ() {
-      lock (((ICollection)FieldTagNums).SyncRoot) {
+      lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
         List<ushort> fieldTagNums =
@@ -48,7 +47,7 @@ namespace Protocol {
       public OrderDetails() : base(TAGNUM) {
       }
 
-      public static readonly Tag TAGNUM = (ushort)FieldNumbers.OrderDetails;
+      public static readonly Tag TAGNUM = FieldNumbers.OrderDetails;
       private static readonly OrderDetailsItem item = new OrderDetailsItem();
 
       protected override object NewObject() {
