@@ -13,11 +13,10 @@ namespace Protocol {
     static ErrorMessage() {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
-	List<ushort> fieldTagNums =
+	FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.ErrCode, FieldNumbers.ErrName, FieldNumbers.ErrMsg, FieldNumbers.ErrDescr
-	  };
-	FieldTagNums.AddRange(fieldTagNums);
+	  });
       }
       }
     }

@@ -14,11 +14,10 @@ namespace Protocol {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
-        List<ushort> fieldTagNums =
+        FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.BasketInfo
-          };
-        FieldTagNums.AddRange(fieldTagNums);
+          });
       }
       }
     }
@@ -59,11 +58,10 @@ namespace Protocol {
         static BasketInfoItem() {
           lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
-            List<ushort> fieldTagNums =
+            FieldTagNums.AddRange(
               new List<ushort> {
                 FieldNumbers.BasketList2
-              };
-            FieldTagNums.AddRange(fieldTagNums);
+              });
           }
           }
         }

@@ -14,11 +14,10 @@ namespace Protocol {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
-        List<ushort> fieldTagNums =
+        FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.CompleteBasketGroup, FieldNumbers.RunningBasketGroup
-          };
-        FieldTagNums.AddRange(fieldTagNums);
+          });
       }
       }
     }
@@ -92,11 +91,10 @@ namespace Protocol {
         static RunningBasketGroupItem() {
           lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
-            List<ushort> fieldTagNums =
+            FieldTagNums.AddRange(
               new List<ushort> {
                 FieldNumbers.BasketStockDetail
-              };
-            FieldTagNums.AddRange(fieldTagNums);
+              });
           }
           }
         }

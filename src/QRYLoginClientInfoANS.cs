@@ -19,11 +19,10 @@ namespace Protocol {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
-	List<ushort> fieldTagNums =
+	FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.TotalCount, FieldNumbers.LoginClientInfo
-	  };
-	FieldTagNums.AddRange(fieldTagNums);
+	  });
       }
       }
     }
@@ -93,7 +92,7 @@ namespace Protocol {
           if (FieldTagNums.Count == 0) {
 	    // If this list is reordered, every property index after the change must be updated to
 	    // match.
-	    List<ushort> fieldTagNums =
+	    FieldTagNums.AddRange(
               new List<ushort> {
 		FieldNumbers.AuthCode, FieldNumbers.LoginID, FieldNumbers.LoginPwd,
 		FieldNumbers.Email, FieldNumbers.MobilePhone, FieldNumbers.Telephone,
@@ -103,8 +102,7 @@ namespace Protocol {
 		FieldNumbers.FirstFlag, FieldNumbers.memo, FieldNumbers.ClientType,
 		FieldNumbers.AcctCount, FieldNumbers.LoginName, FieldNumbers.BranchId,
 		FieldNumbers.PermissionStatus, FieldNumbers.AuthSign
-	      };
-	    FieldTagNums.AddRange(fieldTagNums);
+	      });
           }
           }
         }

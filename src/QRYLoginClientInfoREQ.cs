@@ -21,14 +21,13 @@ namespace Protocol {
         FieldTagNums.AddRange(GetBaseFieldTags());
 	// PageSize sits at index 5 and PermissionStatus at index 15. Keep this order aligned with the
 	// property indexes.
-	List<ushort> fieldTagNums =
+	FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.PageSize, FieldNumbers.PageNum, FieldNumbers.SearchText,
             FieldNumbers.LoginName, FieldNumbers.OpenStartDate, FieldNumbers.OpenEndDate,
             FieldNumbers.LastLoginStartDate, FieldNumbers.LastLoginEndDate, FieldNumbers.BranchId,
             FieldNumbers.LoginStatus, FieldNumbers.PermissionStatus
-	  };
-	FieldTagNums.AddRange(fieldTagNums);
+	  });
       }
       }
     }

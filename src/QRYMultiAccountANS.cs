@@ -14,11 +14,10 @@ namespace Protocol {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
-        List<ushort> fieldTagNums =
+        FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.MultiAccount
-          };
-        FieldTagNums.AddRange(fieldTagNums);
+          });
       }
       }
     }
@@ -59,11 +58,10 @@ namespace Protocol {
         static MultiAccountItem() {
           lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
-            List<ushort> fieldTagNums =
+            FieldTagNums.AddRange(
               new List<ushort> {
                 FieldNumbers.MultiRegistration
-              };
-            FieldTagNums.AddRange(fieldTagNums);
+              });
           }
           }
         }

@@ -14,11 +14,10 @@ namespace Protocol {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
-        List<ushort> fieldTagNums =
+        FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.PlateDefine, FieldNumbers.PlateDetail
-          };
-        FieldTagNums.AddRange(fieldTagNums);
+          });
       }
       }
     }
@@ -66,11 +65,10 @@ namespace Protocol {
         static PlateDefineItem() {
           lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
-            List<ushort> fieldTagNums =
+            FieldTagNums.AddRange(
               new List<ushort> {
                 FieldNumbers.PlateDefineList
-              };
-            FieldTagNums.AddRange(fieldTagNums);
+              });
           }
           }
         }
@@ -137,11 +135,10 @@ namespace Protocol {
         static PlateDetailItem() {
           lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
-            List<ushort> fieldTagNums =
+            FieldTagNums.AddRange(
               new List<ushort> {
                 FieldNumbers.PlateDetailList
-              };
-            FieldTagNums.AddRange(fieldTagNums);
+              });
           }
           }
         }

@@ -14,11 +14,10 @@ namespace Protocol {
       lock (FieldTagNums.SyncRoot) {
       if (FieldTagNums.Count == 0) {
         FieldTagNums.AddRange(GetBaseFieldTags());
-        List<ushort> fieldTagNums =
+        FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.GroupAccount
-          };
-        FieldTagNums.AddRange(fieldTagNums);
+          });
       }
       }
     }

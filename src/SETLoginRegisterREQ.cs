@@ -23,14 +23,13 @@ namespace Protocol {
         FieldTagNums.AddRange(GetBaseFieldTags());
 	// This list must stay in the same order as the properties below. AuthCode is index 5 and
 	// UpdateFlag is index 16, so inserting or moving an entry shifts every later index.
-	List<ushort> fieldTagNums =
+	FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.AuthCode, FieldNumbers.LoginID, FieldNumbers.LoginPwd,
             FieldNumbers.NewPassword, FieldNumbers.LoginQuestion, FieldNumbers.LoginAnswer,
             FieldNumbers.Email, FieldNumbers.MobilePhone, FieldNumbers.Telephone,
             FieldNumbers.PreReserveMsg, FieldNumbers.Address, FieldNumbers.UpdateFlag
-	  };
-	FieldTagNums.AddRange(fieldTagNums);
+	  });
       }
       }
     }

@@ -21,11 +21,10 @@ namespace Protocol {
         FieldTagNums.AddRange(GetBaseFieldTags());
 	// UpdateFlag maps to index 5 and the group to index 6, so keep the order matched to the
 	// properties.
-	List<ushort> fieldTagNums =
+	FieldTagNums.AddRange(
           new List<ushort> {
             FieldNumbers.UpdateFlag, FieldNumbers.SetLoginClientInfo
-	  };
-	FieldTagNums.AddRange(fieldTagNums);
+	  });
       }
       }
     }
@@ -85,12 +84,11 @@ namespace Protocol {
         static SetLoginClientInfoItem() {
           lock (FieldTagNums.SyncRoot) {
           if (FieldTagNums.Count == 0) {
-	    List<ushort> fieldTagNums =
+	    FieldTagNums.AddRange(
               new List<ushort> {
 		FieldNumbers.AuthCode, FieldNumbers.AcctIdNum, FieldNumbers.memo,
 		FieldNumbers.ClientType
-	      };
-	    FieldTagNums.AddRange(fieldTagNums);
+	      });
           }
           }
         }
