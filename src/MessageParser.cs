@@ -35,7 +35,7 @@ namespace Protocol {
                 // type, a new SETLoginRegisterREQ is filled from buff starting at index. Codes
                 // 10001 to 10018 form the first block, and from 10011 on each REQ sits at an odd
                 // code with its ANS one above.
-                case 10001:
+                case SETLoginRegisterREQ.MSGCODE:
                 {
                     // The as-cast yields null both when msg is null and when msg is a different
                     // message type. In the second case the caller's object is ignored and the
@@ -63,7 +63,7 @@ namespace Protocol {
                     // exception thrown by the handler prevents this return.
                     return true;
                 }
-                case 10011:
+                case QRYLoginClientInfoREQ.MSGCODE:
                 {
                     QRYLoginClientInfoREQ message = msg as QRYLoginClientInfoREQ;
 
@@ -78,7 +78,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10012:
+                case QRYLoginClientInfoANS.MSGCODE:
                 {
                     QRYLoginClientInfoANS message = msg as QRYLoginClientInfoANS;
 
@@ -93,7 +93,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10013:
+                case SetLoginClientInfoREQ.MSGCODE:
                 {
                     SetLoginClientInfoREQ message = msg as SetLoginClientInfoREQ;
 
@@ -108,7 +108,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10014:
+                case SetLoginClientInfoANS.MSGCODE:
                 {
                     SetLoginClientInfoANS message = msg as SetLoginClientInfoANS;
 
@@ -123,7 +123,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10015:
+                case QRYLoginClientAccountREQ.MSGCODE:
                 {
                     QRYLoginClientAccountREQ message = msg as QRYLoginClientAccountREQ;
 
@@ -138,7 +138,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10016:
+                case QRYLoginClientAccountANS.MSGCODE:
                 {
                     QRYLoginClientAccountANS message = msg as QRYLoginClientAccountANS;
 
@@ -153,7 +153,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10017:
+                case SETLoginClientAccountREQ.MSGCODE:
                 {
                     SETLoginClientAccountREQ message = msg as SETLoginClientAccountREQ;
 
@@ -168,7 +168,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 10018:
+                case SETLoginClientAccountANS.MSGCODE:
                 {
                     SETLoginClientAccountANS message = msg as SETLoginClientAccountANS;
 
@@ -187,7 +187,7 @@ namespace Protocol {
                 // margin family they are QRYFutureStdMarginREQ at 11011, its ANS at 11012,
                 // SETFutureStdMarginREQ at 11013 and its ANS at 11014. The commission family
                 // (11015–11018) and the stock trading fee family (11021–11024) repeat that layout.
-                case 11011:
+                case QRYFutureStdMarginREQ.MSGCODE:
                 {
                     QRYFutureStdMarginREQ message = msg as QRYFutureStdMarginREQ;
 
@@ -202,7 +202,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11012:
+                case QRYFutureStdMarginANS.MSGCODE:
                 {
                     QRYFutureStdMarginANS message = msg as QRYFutureStdMarginANS;
 
@@ -217,7 +217,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11013:
+                case SETFutureStdMarginREQ.MSGCODE:
                 {
                     SETFutureStdMarginREQ message = msg as SETFutureStdMarginREQ;
 
@@ -232,7 +232,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11014:
+                case SETFutureStdMarginANS.MSGCODE:
                 {
                     SETFutureStdMarginANS message = msg as SETFutureStdMarginANS;
 
@@ -247,7 +247,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11015:
+                case QRYFutureStdCommisionREQ.MSGCODE:
                 {
                     QRYFutureStdCommisionREQ message = msg as QRYFutureStdCommisionREQ;
 
@@ -262,7 +262,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11016:
+                case QRYFutureStdCommisionANS.MSGCODE:
                 {
                     QRYFutureStdCommisionANS message = msg as QRYFutureStdCommisionANS;
 
@@ -277,7 +277,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11017:
+                case SETFutureStdCommisionREQ.MSGCODE:
                 {
                     SETFutureStdCommisionREQ message = msg as SETFutureStdCommisionREQ;
 
@@ -292,7 +292,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11018:
+                case SETFutureStdCommisionANS.MSGCODE:
                 {
                     SETFutureStdCommisionANS message = msg as SETFutureStdCommisionANS;
 
@@ -307,7 +307,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11021:
+                case QRYStockStdTradingFeeREQ.MSGCODE:
                 {
                     QRYStockStdTradingFeeREQ message = msg as QRYStockStdTradingFeeREQ;
 
@@ -322,7 +322,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11022:
+                case QRYStockStdTradingFeeANS.MSGCODE:
                 {
                     QRYStockStdTradingFeeANS message = msg as QRYStockStdTradingFeeANS;
 
@@ -337,7 +337,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11023:
+                case SETStockStdTradingFeeREQ.MSGCODE:
                 {
                     SETStockStdTradingFeeREQ message = msg as SETStockStdTradingFeeREQ;
 
@@ -352,7 +352,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 11024:
+                case SETStockStdTradingFeeANS.MSGCODE:
                 {
                     SETStockStdTradingFeeANS message = msg as SETStockStdTradingFeeANS;
 
@@ -369,7 +369,7 @@ namespace Protocol {
                 }
                 // Block 12001 to 12028. Codes in its gaps, such as 12006, 12013 to 12016, and
                 // 12019 and 12020, match no case and go to the base parser.
-                case 12001:
+                case CubicLoginREQ.MSGCODE:
                 {
                     CubicLoginREQ message = msg as CubicLoginREQ;
 
@@ -384,7 +384,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12002:
+                case CubicLoginANS.MSGCODE:
                 {
                     CubicLoginANS message = msg as CubicLoginANS;
 
@@ -399,7 +399,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12003:
+                case QRYGLBREQ.MSGCODE:
                 {
                     QRYGLBREQ message = msg as QRYGLBREQ;
 
@@ -414,7 +414,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12004:
+                case QRYGLBANS.MSGCODE:
                 {
                     QRYGLBANS message = msg as QRYGLBANS;
 
@@ -429,7 +429,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12005:
+                case CubicLogoutREQ.MSGCODE:
                 {
                     CubicLogoutREQ message = msg as CubicLogoutREQ;
 
@@ -446,7 +446,7 @@ namespace Protocol {
                 }
                 // 12007 and 12008 carry …Notify types. They go through the same
                 // decode-and-dispatch path as request and answer types.
-                case 12007:
+                case CubicKickOutNotify.MSGCODE:
                 {
                     CubicKickOutNotify message = msg as CubicKickOutNotify;
 
@@ -461,7 +461,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12008:
+                case TradeKickOutNotify.MSGCODE:
                 {
                     TradeKickOutNotify message = msg as TradeKickOutNotify;
 
@@ -476,7 +476,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12009:
+                case CubicLockStatusChangeREQ.MSGCODE:
                 {
                     CubicLockStatusChangeREQ message = msg as CubicLockStatusChangeREQ;
 
@@ -491,7 +491,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12010:
+                case CubicLockStatusChangeANS.MSGCODE:
                 {
                     CubicLockStatusChangeANS message = msg as CubicLockStatusChangeANS;
 
@@ -506,7 +506,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12011:
+                case AuthCodeActiveREQ.MSGCODE:
                 {
                     AuthCodeActiveREQ message = msg as AuthCodeActiveREQ;
 
@@ -521,7 +521,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12012:
+                case AuthCodeActiveANS.MSGCODE:
                 {
                     AuthCodeActiveANS message = msg as AuthCodeActiveANS;
 
@@ -536,7 +536,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12017:
+                case CertificateAuthenticationREQ.MSGCODE:
                 {
                     CertificateAuthenticationREQ message = msg as CertificateAuthenticationREQ;
 
@@ -551,7 +551,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12018:
+                case CertificateAuthenticationANS.MSGCODE:
                 {
                     CertificateAuthenticationANS message = msg as CertificateAuthenticationANS;
 
@@ -566,7 +566,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12021:
+                case QRYLoginInfoREQ.MSGCODE:
                 {
                     QRYLoginInfoREQ message = msg as QRYLoginInfoREQ;
 
@@ -581,7 +581,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12022:
+                case QRYLoginInfoANS.MSGCODE:
                 {
                     QRYLoginInfoANS message = msg as QRYLoginInfoANS;
 
@@ -596,7 +596,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12023:
+                case QRYLoginRegisterREQ.MSGCODE:
                 {
                     QRYLoginRegisterREQ message = msg as QRYLoginRegisterREQ;
 
@@ -611,7 +611,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12024:
+                case QRYLoginRegisterANS.MSGCODE:
                 {
                     QRYLoginRegisterANS message = msg as QRYLoginRegisterANS;
 
@@ -626,7 +626,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12025:
+                case OpenLoginClientREQ.MSGCODE:
                 {
                     OpenLoginClientREQ message = msg as OpenLoginClientREQ;
 
@@ -641,7 +641,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12026:
+                case OpenLoginClientANS.MSGCODE:
                 {
                     OpenLoginClientANS message = msg as OpenLoginClientANS;
 
@@ -656,7 +656,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12027:
+                case SetLoginClientREQ.MSGCODE:
                 {
                     SetLoginClientREQ message = msg as SetLoginClientREQ;
 
@@ -671,7 +671,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 12028:
+                case SetLoginClientANS.MSGCODE:
                 {
                     SetLoginClientANS message = msg as SetLoginClientANS;
 
@@ -686,7 +686,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 13001:
+                case SysNextDaySignalANS.MSGCODE:
                 {
                     SysNextDaySignalANS message = msg as SysNextDaySignalANS;
 
@@ -704,7 +704,7 @@ namespace Protocol {
                 // 17002 carries QRYIntSelectStockALGOANS, while QRYIntSelectStockALGOREQ is
                 // dispatched under 84001. The REQ-plus-one pairing used in most blocks does not
                 // hold between these two names.
-                case 17002:
+                case QRYIntSelectStockALGOANS.MSGCODE:
                 {
                     QRYIntSelectStockALGOANS message = msg as QRYIntSelectStockALGOANS;
 
@@ -721,7 +721,7 @@ namespace Protocol {
                 }
                 // Codes 19001 to 19010 are REQ/ANS pairs with the REQ at an odd code and its ANS
                 // one above. 19061/19062 and 19071/19072 follow the same rule.
-                case 19001:
+                case QRYSysMenuREQ.MSGCODE:
                 {
                     QRYSysMenuREQ message = msg as QRYSysMenuREQ;
 
@@ -736,7 +736,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19002:
+                case QRYSysMenuANS.MSGCODE:
                 {
                     QRYSysMenuANS message = msg as QRYSysMenuANS;
 
@@ -751,7 +751,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19003:
+                case QRYVersionControlREQ.MSGCODE:
                 {
                     QRYVersionControlREQ message = msg as QRYVersionControlREQ;
 
@@ -766,7 +766,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19004:
+                case QRYVersionControlANS.MSGCODE:
                 {
                     QRYVersionControlANS message = msg as QRYVersionControlANS;
 
@@ -781,7 +781,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19005:
+                case QRYGlobalConstREQ.MSGCODE:
                 {
                     QRYGlobalConstREQ message = msg as QRYGlobalConstREQ;
 
@@ -796,7 +796,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19006:
+                case QRYGlobalConstANS.MSGCODE:
                 {
                     QRYGlobalConstANS message = msg as QRYGlobalConstANS;
 
@@ -811,7 +811,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19007:
+                case QRYCubicProductInfoREQ.MSGCODE:
                 {
                     QRYCubicProductInfoREQ message = msg as QRYCubicProductInfoREQ;
 
@@ -826,7 +826,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19008:
+                case QRYCubicProductInfoANS.MSGCODE:
                 {
                     QRYCubicProductInfoANS message = msg as QRYCubicProductInfoANS;
 
@@ -841,7 +841,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19009:
+                case QRYProductAuthCodeREQ.MSGCODE:
                 {
                     QRYProductAuthCodeREQ message = msg as QRYProductAuthCodeREQ;
 
@@ -856,7 +856,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19010:
+                case QRYProductAuthCodeANS.MSGCODE:
                 {
                     QRYProductAuthCodeANS message = msg as QRYProductAuthCodeANS;
 
@@ -874,7 +874,7 @@ namespace Protocol {
                 // QRYTechIndicatorFormulaANS sits at 19056, while QRYTechIndicatorFormulaREQ is
                 // under 85005. Right after it, 19057 and 19058 return to the REQ/ANS-plus-one
                 // pattern for the SetTechIndicatorFormula types.
-                case 19056:
+                case QRYTechIndicatorFormulaANS.MSGCODE:
                 {
                     QRYTechIndicatorFormulaANS message = msg as QRYTechIndicatorFormulaANS;
 
@@ -889,7 +889,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19057:
+                case SetTechIndicatorFormulaREQ.MSGCODE:
                 {
                     SetTechIndicatorFormulaREQ message = msg as SetTechIndicatorFormulaREQ;
 
@@ -904,7 +904,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19058:
+                case SetTechIndicatorFormulaANS.MSGCODE:
                 {
                     SetTechIndicatorFormulaANS message = msg as SetTechIndicatorFormulaANS;
 
@@ -919,7 +919,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19061:
+                case QRYThirdSystemInfoREQ.MSGCODE:
                 {
                     QRYThirdSystemInfoREQ message = msg as QRYThirdSystemInfoREQ;
 
@@ -934,7 +934,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19062:
+                case QRYThirdSystemInfoANS.MSGCODE:
                 {
                     QRYThirdSystemInfoANS message = msg as QRYThirdSystemInfoANS;
 
@@ -949,7 +949,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19071:
+                case QRYBankTransferParaREQ.MSGCODE:
                 {
                     QRYBankTransferParaREQ message = msg as QRYBankTransferParaREQ;
 
@@ -964,7 +964,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 19072:
+                case QRYBankTransferParaANS.MSGCODE:
                 {
                     QRYBankTransferParaANS message = msg as QRYBankTransferParaANS;
 
@@ -981,7 +981,7 @@ namespace Protocol {
                 }
                 // Only the REQ types are dispatched at 30001 and 30021. Headers 30002 and 30022
                 // match no case and go to the base parser. 30015/30016 is a full REQ/ANS pair.
-                case 30001:
+                case SETMultiAccountREQ.MSGCODE:
                 {
                     SETMultiAccountREQ message = msg as SETMultiAccountREQ;
 
@@ -996,7 +996,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 30015:
+                case SETAccountPwdREQ.MSGCODE:
                 {
                     SETAccountPwdREQ message = msg as SETAccountPwdREQ;
 
@@ -1011,7 +1011,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 30016:
+                case SETAccountPwdANS.MSGCODE:
                 {
                     SETAccountPwdANS message = msg as SETAccountPwdANS;
 
@@ -1026,7 +1026,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 30021:
+                case SETAccountGroupREQ.MSGCODE:
                 {
                     SETAccountGroupREQ message = msg as SETAccountGroupREQ;
 
@@ -1042,7 +1042,7 @@ namespace Protocol {
                     return true;
                 }
                 // Codes 31001 to 31022 are REQ/ANS pairs, REQ odd and ANS one above.
-                case 31001:
+                case QRYBankAccountREQ.MSGCODE:
                 {
                     QRYBankAccountREQ message = msg as QRYBankAccountREQ;
 
@@ -1057,7 +1057,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31002:
+                case QRYBankAccountANS.MSGCODE:
                 {
                     QRYBankAccountANS message = msg as QRYBankAccountANS;
 
@@ -1072,7 +1072,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31005:
+                case QRYMultiAccountREQ.MSGCODE:
                 {
                     QRYMultiAccountREQ message = msg as QRYMultiAccountREQ;
 
@@ -1087,7 +1087,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31006:
+                case QRYMultiAccountANS.MSGCODE:
                 {
                     QRYMultiAccountANS message = msg as QRYMultiAccountANS;
 
@@ -1102,7 +1102,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31007:
+                case QRYAccountREQ.MSGCODE:
                 {
                     QRYAccountREQ message = msg as QRYAccountREQ;
 
@@ -1117,7 +1117,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31008:
+                case QRYAccountANS.MSGCODE:
                 {
                     QRYAccountANS message = msg as QRYAccountANS;
 
@@ -1132,7 +1132,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31021:
+                case QRYAccountGroupREQ.MSGCODE:
                 {
                     QRYAccountGroupREQ message = msg as QRYAccountGroupREQ;
 
@@ -1147,7 +1147,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 31022:
+                case QRYAccountGroupANS.MSGCODE:
                 {
                     QRYAccountGroupANS message = msg as QRYAccountGroupANS;
 
@@ -1165,7 +1165,7 @@ namespace Protocol {
                 // From 32011 to 32045 each family takes three codes, and the fourth is skipped.
                 // For example, 32011 QRY REQ, 32012 QRY ANS, 32013 SET REQ, then the next family
                 // starts at 32015. Headers 32014, 32018 and the like match no case.
-                case 32001:
+                case CHECKCustIdentifyingREQ.MSGCODE:
                 {
                     CHECKCustIdentifyingREQ message = msg as CHECKCustIdentifyingREQ;
 
@@ -1180,7 +1180,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32002:
+                case CHECKCustIdentifyingANS.MSGCODE:
                 {
                     CHECKCustIdentifyingANS message = msg as CHECKCustIdentifyingANS;
 
@@ -1195,7 +1195,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32011:
+                case QRYFutureCustMarginREQ.MSGCODE:
                 {
                     QRYFutureCustMarginREQ message = msg as QRYFutureCustMarginREQ;
 
@@ -1210,7 +1210,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32012:
+                case QRYFutureCustMarginANS.MSGCODE:
                 {
                     QRYFutureCustMarginANS message = msg as QRYFutureCustMarginANS;
 
@@ -1225,7 +1225,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32013:
+                case SETFutureCustMarginREQ.MSGCODE:
                 {
                     SETFutureCustMarginREQ message = msg as SETFutureCustMarginREQ;
 
@@ -1240,7 +1240,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32015:
+                case QRYFutureCustCommisionREQ.MSGCODE:
                 {
                     QRYFutureCustCommisionREQ message = msg as QRYFutureCustCommisionREQ;
 
@@ -1255,7 +1255,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32016:
+                case QRYFutureCustCommisionANS.MSGCODE:
                 {
                     QRYFutureCustCommisionANS message = msg as QRYFutureCustCommisionANS;
 
@@ -1270,7 +1270,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32017:
+                case SETFutureCustCommisionREQ.MSGCODE:
                 {
                     SETFutureCustCommisionREQ message = msg as SETFutureCustCommisionREQ;
 
@@ -1285,7 +1285,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32021:
+                case QRYStockCustTradingFeeREQ.MSGCODE:
                 {
                     QRYStockCustTradingFeeREQ message = msg as QRYStockCustTradingFeeREQ;
 
@@ -1300,7 +1300,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32022:
+                case QRYStockCustTradingFeeANS.MSGCODE:
                 {
                     QRYStockCustTradingFeeANS message = msg as QRYStockCustTradingFeeANS;
 
@@ -1315,7 +1315,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32023:
+                case SETStockCustTradingFeeREQ.MSGCODE:
                 {
                     SETStockCustTradingFeeREQ message = msg as SETStockCustTradingFeeREQ;
 
@@ -1330,7 +1330,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32031:
+                case QRYOptionFutCustMarginREQ.MSGCODE:
                 {
                     QRYOptionFutCustMarginREQ message = msg as QRYOptionFutCustMarginREQ;
 
@@ -1345,7 +1345,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32032:
+                case QRYOptionFutCustMarginANS.MSGCODE:
                 {
                     QRYOptionFutCustMarginANS message = msg as QRYOptionFutCustMarginANS;
 
@@ -1360,7 +1360,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32033:
+                case SETOptionFutCustMarginREQ.MSGCODE:
                 {
                     SETOptionFutCustMarginREQ message = msg as SETOptionFutCustMarginREQ;
 
@@ -1375,7 +1375,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32035:
+                case QRYOptionStockCustMarginREQ.MSGCODE:
                 {
                     QRYOptionStockCustMarginREQ message = msg as QRYOptionStockCustMarginREQ;
 
@@ -1390,7 +1390,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32036:
+                case QRYOptionStockCustMarginANS.MSGCODE:
                 {
                     QRYOptionStockCustMarginANS message = msg as QRYOptionStockCustMarginANS;
 
@@ -1405,7 +1405,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32037:
+                case SETOptionStockCustMarginREQ.MSGCODE:
                 {
                     SETOptionStockCustMarginREQ message = msg as SETOptionStockCustMarginREQ;
 
@@ -1420,7 +1420,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32039:
+                case QRYOptionFutCustTradingFeeREQ.MSGCODE:
                 {
                     QRYOptionFutCustTradingFeeREQ message = msg as QRYOptionFutCustTradingFeeREQ;
 
@@ -1435,7 +1435,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32040:
+                case QRYOptionFutCustTradingFeeANS.MSGCODE:
                 {
                     QRYOptionFutCustTradingFeeANS message = msg as QRYOptionFutCustTradingFeeANS;
 
@@ -1450,7 +1450,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32041:
+                case SETOptionFutCustTradingFeeREQ.MSGCODE:
                 {
                     SETOptionFutCustTradingFeeREQ message = msg as SETOptionFutCustTradingFeeREQ;
 
@@ -1465,7 +1465,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32043:
+                case QRYOptionStockCustTradingFeeREQ.MSGCODE:
                 {
                     QRYOptionStockCustTradingFeeREQ message = msg as QRYOptionStockCustTradingFeeREQ;
 
@@ -1480,7 +1480,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32044:
+                case QRYOptionStockCustTradingFeeANS.MSGCODE:
                 {
                     QRYOptionStockCustTradingFeeANS message = msg as QRYOptionStockCustTradingFeeANS;
 
@@ -1495,7 +1495,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32045:
+                case SETOptionStockCustTradingFeeREQ.MSGCODE:
                 {
                     SETOptionStockCustTradingFeeREQ message = msg as SETOptionStockCustTradingFeeREQ;
 
@@ -1512,7 +1512,7 @@ namespace Protocol {
                 }
                 // CubicAccountLogin REQ/ANS pair at 32081/32082, separate from the CubicLogin pair
                 // at 12001/12002.
-                case 32081:
+                case CubicAccountLoginREQ.MSGCODE:
                 {
                     CubicAccountLoginREQ message = msg as CubicAccountLoginREQ;
 
@@ -1527,7 +1527,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 32082:
+                case CubicAccountLoginANS.MSGCODE:
                 {
                     CubicAccountLoginANS message = msg as CubicAccountLoginANS;
 
@@ -1545,7 +1545,7 @@ namespace Protocol {
                 // 35001/35002 and 35005/35006 are REQ/ANS pairs. 35007 and 35008 carry answer
                 // types (FutureSyncMarginDiffANS, FutureSyncCommisionDiffANS) at codes that do not
                 // sit one above a REQ of the same name.
-                case 35001:
+                case QryCreditStksREQ.MSGCODE:
                 {
                     QryCreditStksREQ message = msg as QryCreditStksREQ;
 
@@ -1560,7 +1560,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35002:
+                case QryCreditStksANS.MSGCODE:
                 {
                     QryCreditStksANS message = msg as QryCreditStksANS;
 
@@ -1575,7 +1575,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35005:
+                case QryCreditStksDiffREQ.MSGCODE:
                 {
                     QryCreditStksDiffREQ message = msg as QryCreditStksDiffREQ;
 
@@ -1590,7 +1590,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35006:
+                case QryCreditStksDiffANS.MSGCODE:
                 {
                     QryCreditStksDiffANS message = msg as QryCreditStksDiffANS;
 
@@ -1605,7 +1605,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35007:
+                case FutureSyncMarginDiffANS.MSGCODE:
                 {
                     FutureSyncMarginDiffANS message = msg as FutureSyncMarginDiffANS;
 
@@ -1620,7 +1620,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35008:
+                case FutureSyncCommisionDiffANS.MSGCODE:
                 {
                     FutureSyncCommisionDiffANS message = msg as FutureSyncCommisionDiffANS;
 
@@ -1635,7 +1635,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35009:
+                case SyncAccountInfoREQ.MSGCODE:
                 {
                     SyncAccountInfoREQ message = msg as SyncAccountInfoREQ;
 
@@ -1650,7 +1650,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 35010:
+                case SyncAccountInfoANS.MSGCODE:
                 {
                     SyncAccountInfoANS message = msg as SyncAccountInfoANS;
 
@@ -1669,7 +1669,7 @@ namespace Protocol {
                 // 40003 is a cancel REQ, 40004 a confirm ANS and 40006 an execution ANS. Here a
                 // code's type is not the answer to the type one below it, and 40005 matches no
                 // case.
-                case 40001:
+                case TRDTradeOrderREQ.MSGCODE:
                 {
                     TRDTradeOrderREQ message = msg as TRDTradeOrderREQ;
 
@@ -1684,7 +1684,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40002:
+                case TRDTradeOrderANS.MSGCODE:
                 {
                     TRDTradeOrderANS message = msg as TRDTradeOrderANS;
 
@@ -1699,7 +1699,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40003:
+                case TRDCancelOrderREQ.MSGCODE:
                 {
                     TRDCancelOrderREQ message = msg as TRDCancelOrderREQ;
 
@@ -1714,7 +1714,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40004:
+                case TRDOrderConfirmANS.MSGCODE:
                 {
                     TRDOrderConfirmANS message = msg as TRDOrderConfirmANS;
 
@@ -1729,7 +1729,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40006:
+                case TRDKnockExecutionANS.MSGCODE:
                 {
                     TRDKnockExecutionANS message = msg as TRDKnockExecutionANS;
 
@@ -1746,7 +1746,7 @@ namespace Protocol {
                 }
                 // QRYAccountCashLogANS sits inside the order block. The GW-prefixed cash-log types
                 // are at 1062005/1062006.
-                case 40007:
+                case QRYAccountCashLogANS.MSGCODE:
                 {
                     QRYAccountCashLogANS message = msg as QRYAccountCashLogANS;
 
@@ -1763,7 +1763,7 @@ namespace Protocol {
                 }
                 // 40011 to 40016 are basket, group and option-arbitrage order REQ/ANS pairs, REQ
                 // odd.
-                case 40011:
+                case BasketTRDTradeOrderREQ.MSGCODE:
                 {
                     BasketTRDTradeOrderREQ message = msg as BasketTRDTradeOrderREQ;
 
@@ -1778,7 +1778,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40012:
+                case BasketTRDTradeOrderANS.MSGCODE:
                 {
                     BasketTRDTradeOrderANS message = msg as BasketTRDTradeOrderANS;
 
@@ -1793,7 +1793,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40013:
+                case GroupTRDTradeOrderREQ.MSGCODE:
                 {
                     GroupTRDTradeOrderREQ message = msg as GroupTRDTradeOrderREQ;
 
@@ -1808,7 +1808,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40014:
+                case GroupTRDTradeOrderANS.MSGCODE:
                 {
                     GroupTRDTradeOrderANS message = msg as GroupTRDTradeOrderANS;
 
@@ -1823,7 +1823,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40015:
+                case TRDOptionArbitrageOrderREQ.MSGCODE:
                 {
                     TRDOptionArbitrageOrderREQ message = msg as TRDOptionArbitrageOrderREQ;
 
@@ -1838,7 +1838,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 40016:
+                case TRDOptionArbitrageOrderANS.MSGCODE:
                 {
                     TRDOptionArbitrageOrderANS message = msg as TRDOptionArbitrageOrderANS;
 
@@ -1855,7 +1855,7 @@ namespace Protocol {
                 }
                 // 47001/47002 are the bank-transfer order REQ/ANS, and 47004 carries the execution
                 // ANS. 47003 matches no case.
-                case 47001:
+                case TRDBankTransOrderREQ.MSGCODE:
                 {
                     TRDBankTransOrderREQ message = msg as TRDBankTransOrderREQ;
 
@@ -1870,7 +1870,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 47002:
+                case TRDBankTransOrderANS.MSGCODE:
                 {
                     TRDBankTransOrderANS message = msg as TRDBankTransOrderANS;
 
@@ -1885,7 +1885,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 47004:
+                case TRDBankTransExecutionANS.MSGCODE:
                 {
                     TRDBankTransExecutionANS message = msg as TRDBankTransExecutionANS;
 
@@ -1901,7 +1901,7 @@ namespace Protocol {
                     return true;
                 }
                 // 61001 to 61008 are position REQ/ANS pairs, REQ odd and ANS one above.
-                case 61001:
+                case QRYStockPositionREQ.MSGCODE:
                 {
                     QRYStockPositionREQ message = msg as QRYStockPositionREQ;
 
@@ -1916,7 +1916,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61002:
+                case QRYStockPositionANS.MSGCODE:
                 {
                     QRYStockPositionANS message = msg as QRYStockPositionANS;
 
@@ -1931,7 +1931,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61003:
+                case QRYCreditPositionREQ.MSGCODE:
                 {
                     QRYCreditPositionREQ message = msg as QRYCreditPositionREQ;
 
@@ -1946,7 +1946,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61004:
+                case QRYCreditPositionANS.MSGCODE:
                 {
                     QRYCreditPositionANS message = msg as QRYCreditPositionANS;
 
@@ -1961,7 +1961,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61005:
+                case QRYFuturePositionREQ.MSGCODE:
                 {
                     QRYFuturePositionREQ message = msg as QRYFuturePositionREQ;
 
@@ -1976,7 +1976,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61006:
+                case QRYFuturePositionANS.MSGCODE:
                 {
                     QRYFuturePositionANS message = msg as QRYFuturePositionANS;
 
@@ -1991,7 +1991,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61007:
+                case QRYOptionStockPositionREQ.MSGCODE:
                 {
                     QRYOptionStockPositionREQ message = msg as QRYOptionStockPositionREQ;
 
@@ -2006,7 +2006,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 61008:
+                case QRYOptionStockPositionANS.MSGCODE:
                 {
                     QRYOptionStockPositionANS message = msg as QRYOptionStockPositionANS;
 
@@ -2023,7 +2023,7 @@ namespace Protocol {
                 }
                 // From 62001 to 72006 every code here is a REQ/ANS pair with the REQ at an odd
                 // code.
-                case 62001:
+                case QRYAcctOrderREQ.MSGCODE:
                 {
                     QRYAcctOrderREQ message = msg as QRYAcctOrderREQ;
 
@@ -2038,7 +2038,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 62002:
+                case QRYAcctOrderANS.MSGCODE:
                 {
                     QRYAcctOrderANS message = msg as QRYAcctOrderANS;
 
@@ -2053,7 +2053,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 62003:
+                case QRYNoOrderKnockExecutionREQ.MSGCODE:
                 {
                     QRYNoOrderKnockExecutionREQ message = msg as QRYNoOrderKnockExecutionREQ;
 
@@ -2068,7 +2068,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 62004:
+                case QRYNoOrderKnockExecutionANS.MSGCODE:
                 {
                     QRYNoOrderKnockExecutionANS message = msg as QRYNoOrderKnockExecutionANS;
 
@@ -2083,7 +2083,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63001:
+                case QRYBatchOrderREQ.MSGCODE:
                 {
                     QRYBatchOrderREQ message = msg as QRYBatchOrderREQ;
 
@@ -2098,7 +2098,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63002:
+                case QRYBatchOrderANS.MSGCODE:
                 {
                     QRYBatchOrderANS message = msg as QRYBatchOrderANS;
 
@@ -2113,7 +2113,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63011:
+                case QRYGroupOrderREQ.MSGCODE:
                 {
                     QRYGroupOrderREQ message = msg as QRYGroupOrderREQ;
 
@@ -2128,7 +2128,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63012:
+                case QRYGroupOrderANS.MSGCODE:
                 {
                     QRYGroupOrderANS message = msg as QRYGroupOrderANS;
 
@@ -2143,7 +2143,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63013:
+                case QryOptionArbitrageInfoREQ.MSGCODE:
                 {
                     QryOptionArbitrageInfoREQ message = msg as QryOptionArbitrageInfoREQ;
 
@@ -2158,7 +2158,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63014:
+                case QryOptionArbitrageInfoANS.MSGCODE:
                 {
                     QryOptionArbitrageInfoANS message = msg as QryOptionArbitrageInfoANS;
 
@@ -2173,7 +2173,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63021:
+                case QRYCreditReturnCashREQ.MSGCODE:
                 {
                     QRYCreditReturnCashREQ message = msg as QRYCreditReturnCashREQ;
 
@@ -2188,7 +2188,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 63022:
+                case QRYCreditReturnCashANS.MSGCODE:
                 {
                     QRYCreditReturnCashANS message = msg as QRYCreditReturnCashANS;
 
@@ -2203,7 +2203,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 67001:
+                case QRYBankTransOrderREQ.MSGCODE:
                 {
                     QRYBankTransOrderREQ message = msg as QRYBankTransOrderREQ;
 
@@ -2218,7 +2218,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 67002:
+                case QRYBankTransOrderANS.MSGCODE:
                 {
                     QRYBankTransOrderANS message = msg as QRYBankTransOrderANS;
 
@@ -2233,7 +2233,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 68001:
+                case QRYHisAssetInfoREQ.MSGCODE:
                 {
                     QRYHisAssetInfoREQ message = msg as QRYHisAssetInfoREQ;
 
@@ -2248,7 +2248,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 68002:
+                case QRYHisAssetInfoANS.MSGCODE:
                 {
                     QRYHisAssetInfoANS message = msg as QRYHisAssetInfoANS;
 
@@ -2263,7 +2263,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 69001:
+                case QRYCommonQueryREQ.MSGCODE:
                 {
                     QRYCommonQueryREQ message = msg as QRYCommonQueryREQ;
 
@@ -2278,7 +2278,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 69002:
+                case QRYCommonQueryANS.MSGCODE:
                 {
                     QRYCommonQueryANS message = msg as QRYCommonQueryANS;
 
@@ -2293,7 +2293,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 72001:
+                case QRYCreditOrderDetailREQ.MSGCODE:
                 {
                     QRYCreditOrderDetailREQ message = msg as QRYCreditOrderDetailREQ;
 
@@ -2308,7 +2308,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 72002:
+                case QRYCreditOrderDetailANS.MSGCODE:
                 {
                     QRYCreditOrderDetailANS message = msg as QRYCreditOrderDetailANS;
 
@@ -2323,7 +2323,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 72003:
+                case QRYCreditAssetUpdateREQ.MSGCODE:
                 {
                     QRYCreditAssetUpdateREQ message = msg as QRYCreditAssetUpdateREQ;
 
@@ -2338,7 +2338,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 72004:
+                case QRYCreditAssetUpdateANS.MSGCODE:
                 {
                     QRYCreditAssetUpdateANS message = msg as QRYCreditAssetUpdateANS;
 
@@ -2353,7 +2353,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 72005:
+                case QRYAccountFetchUsableAmtREQ.MSGCODE:
                 {
                     QRYAccountFetchUsableAmtREQ message = msg as QRYAccountFetchUsableAmtREQ;
 
@@ -2368,7 +2368,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 72006:
+                case QRYAccountFetchUsableAmtANS.MSGCODE:
                 {
                     QRYAccountFetchUsableAmtANS message = msg as QRYAccountFetchUsableAmtANS;
 
@@ -2385,7 +2385,7 @@ namespace Protocol {
                 }
                 // Market-data block, 80010 to 80112. Most pairs use REQ plus one. 80090, 80092 and
                 // 80098 carry subscription answer types, and 80089, 80091 and 80097 match no case.
-                case 80010:
+                case SubscribeREQ.MSGCODE:
                 {
                     SubscribeREQ message = msg as SubscribeREQ;
 
@@ -2400,7 +2400,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80011:
+                case SubscribeANS.MSGCODE:
                 {
                     SubscribeANS message = msg as SubscribeANS;
 
@@ -2415,7 +2415,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80023:
+                case MKTGetETFListREQ.MSGCODE:
                 {
                     MKTGetETFListREQ message = msg as MKTGetETFListREQ;
 
@@ -2430,7 +2430,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80024:
+                case MKTGetETFListANS.MSGCODE:
                 {
                     MKTGetETFListANS message = msg as MKTGetETFListANS;
 
@@ -2445,7 +2445,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80055:
+                case MKTGetBasicInfoREQ.MSGCODE:
                 {
                     MKTGetBasicInfoREQ message = msg as MKTGetBasicInfoREQ;
 
@@ -2460,7 +2460,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80056:
+                case MKTGetBasicInfoANS.MSGCODE:
                 {
                     MKTGetBasicInfoANS message = msg as MKTGetBasicInfoANS;
 
@@ -2475,7 +2475,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80065:
+                case MKTGetBidAskREQ.MSGCODE:
                 {
                     MKTGetBidAskREQ message = msg as MKTGetBidAskREQ;
 
@@ -2490,7 +2490,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80066:
+                case MKTGetBidAskANS.MSGCODE:
                 {
                     MKTGetBidAskANS message = msg as MKTGetBidAskANS;
 
@@ -2505,7 +2505,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80075:
+                case MKTGetQuotationREQ.MSGCODE:
                 {
                     MKTGetQuotationREQ message = msg as MKTGetQuotationREQ;
 
@@ -2520,7 +2520,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80076:
+                case MKTGetQuotationANS.MSGCODE:
                 {
                     MKTGetQuotationANS message = msg as MKTGetQuotationANS;
 
@@ -2535,7 +2535,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80077:
+                case MKTGetSnapshotREQ.MSGCODE:
                 {
                     MKTGetSnapshotREQ message = msg as MKTGetSnapshotREQ;
 
@@ -2550,7 +2550,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80078:
+                case MKTGetSnapshotANS.MSGCODE:
                 {
                     MKTGetSnapshotANS message = msg as MKTGetSnapshotANS;
 
@@ -2565,7 +2565,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80079:
+                case MKTGetKnockPriceREQ.MSGCODE:
                 {
                     MKTGetKnockPriceREQ message = msg as MKTGetKnockPriceREQ;
 
@@ -2580,7 +2580,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80080:
+                case MKTGetKnockPriceANS.MSGCODE:
                 {
                     MKTGetKnockPriceANS message = msg as MKTGetKnockPriceANS;
 
@@ -2596,7 +2596,7 @@ namespace Protocol {
                     return true;
                 }
                 // The request for the answer at 80094.
-                case 80093:
+                case MKTGetTodayKDataREQ.MSGCODE:
                 {
                     MKTGetTodayKDataREQ message = msg as MKTGetTodayKDataREQ;
 
@@ -2611,7 +2611,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80085:
+                case MKTGetTickREQ.MSGCODE:
                 {
                     MKTGetTickREQ message = msg as MKTGetTickREQ;
 
@@ -2626,7 +2626,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80086:
+                case MKTGetTickANS.MSGCODE:
                 {
                     MKTGetTickANS message = msg as MKTGetTickANS;
 
@@ -2641,7 +2641,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80087:
+                case MKTGetKDataREQ.MSGCODE:
                 {
                     MKTGetKDataREQ message = msg as MKTGetKDataREQ;
 
@@ -2656,7 +2656,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80088:
+                case MKTGetKDataANS.MSGCODE:
                 {
                     MKTGetKDataANS message = msg as MKTGetKDataANS;
 
@@ -2671,7 +2671,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80090:
+                case MKTSubscribeTradeStatusANS.MSGCODE:
                 {
                     MKTSubscribeTradeStatusANS message = msg as MKTSubscribeTradeStatusANS;
 
@@ -2686,7 +2686,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80092:
+                case MKTSubscribeBasicInfoANS.MSGCODE:
                 {
                     MKTSubscribeBasicInfoANS message = msg as MKTSubscribeBasicInfoANS;
 
@@ -2702,7 +2702,7 @@ namespace Protocol {
                     return true;
                 }
                 // The answer type for the request at 80093.
-                case 80094:
+                case MKTGetTodayKDataANS.MSGCODE:
                 {
                     MKTGetTodayKDataANS message = msg as MKTGetTodayKDataANS;
 
@@ -2717,7 +2717,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80098:
+                case MKTSubscribeQuotationANS.MSGCODE:
                 {
                     MKTSubscribeQuotationANS message = msg as MKTSubscribeQuotationANS;
 
@@ -2732,7 +2732,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80103:
+                case QRYExchsTimeREQ.MSGCODE:
                 {
                     QRYExchsTimeREQ message = msg as QRYExchsTimeREQ;
 
@@ -2747,7 +2747,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80104:
+                case QRYExchsTimeANS.MSGCODE:
                 {
                     QRYExchsTimeANS message = msg as QRYExchsTimeANS;
 
@@ -2762,7 +2762,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80105:
+                case MKTGetMarketMonitorDataREQ.MSGCODE:
                 {
                     MKTGetMarketMonitorDataREQ message = msg as MKTGetMarketMonitorDataREQ;
 
@@ -2777,7 +2777,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80106:
+                case MKTGetMarketMonitorDataANS.MSGCODE:
                 {
                     MKTGetMarketMonitorDataANS message = msg as MKTGetMarketMonitorDataANS;
 
@@ -2792,7 +2792,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80107:
+                case MKTGetPVAnalysisDataREQ.MSGCODE:
                 {
                     MKTGetPVAnalysisDataREQ message = msg as MKTGetPVAnalysisDataREQ;
 
@@ -2807,7 +2807,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80108:
+                case MKTGetPVAnalysisDataANS.MSGCODE:
                 {
                     MKTGetPVAnalysisDataANS message = msg as MKTGetPVAnalysisDataANS;
 
@@ -2822,7 +2822,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80109:
+                case QRYExdividendInfoREQ.MSGCODE:
                 {
                     QRYExdividendInfoREQ message = msg as QRYExdividendInfoREQ;
 
@@ -2837,7 +2837,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80110:
+                case QRYExdividendInfoANS.MSGCODE:
                 {
                     QRYExdividendInfoANS message = msg as QRYExdividendInfoANS;
 
@@ -2852,7 +2852,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80111:
+                case QRYExchangeStatusREQ.MSGCODE:
                 {
                     QRYExchangeStatusREQ message = msg as QRYExchangeStatusREQ;
 
@@ -2867,7 +2867,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 80112:
+                case QRYExchangeStatusANS.MSGCODE:
                 {
                     QRYExchangeStatusANS message = msg as QRYExchangeStatusANS;
 
@@ -2884,7 +2884,7 @@ namespace Protocol {
                 }
                 // The REQ type is MKTGetRinkingListREQ but the ANS type is MKTRinkingListANS,
                 // without "Get". Handler names copy each type name exactly.
-                case 81091:
+                case MKTGetRinkingListREQ.MSGCODE:
                 {
                     MKTGetRinkingListREQ message = msg as MKTGetRinkingListREQ;
 
@@ -2899,7 +2899,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 81092:
+                case MKTRinkingListANS.MSGCODE:
                 {
                     MKTRinkingListANS message = msg as MKTRinkingListANS;
 
@@ -2915,7 +2915,7 @@ namespace Protocol {
                     return true;
                 }
                 // 83001 to 83004 are SET and QRY basket-list REQ/ANS pairs.
-                case 83001:
+                case SETBasketListREQ.MSGCODE:
                 {
                     SETBasketListREQ message = msg as SETBasketListREQ;
 
@@ -2930,7 +2930,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 83002:
+                case SETBasketListANS.MSGCODE:
                 {
                     SETBasketListANS message = msg as SETBasketListANS;
 
@@ -2945,7 +2945,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 83003:
+                case QRYBasketListREQ.MSGCODE:
                 {
                     QRYBasketListREQ message = msg as QRYBasketListREQ;
 
@@ -2960,7 +2960,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 83004:
+                case QRYBasketListANS.MSGCODE:
                 {
                     QRYBasketListANS message = msg as QRYBasketListANS;
 
@@ -2977,7 +2977,7 @@ namespace Protocol {
                 }
                 // This request pairs by name with the answer dispatched under 17002. 84005/84006
                 // that follow form an ordinary REQ/ANS pair.
-                case 84001:
+                case QRYIntSelectStockALGOREQ.MSGCODE:
                 {
                     QRYIntSelectStockALGOREQ message = msg as QRYIntSelectStockALGOREQ;
 
@@ -2992,7 +2992,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 84005:
+                case ALGOIntSelectStockREQ.MSGCODE:
                 {
                     ALGOIntSelectStockREQ message = msg as ALGOIntSelectStockREQ;
 
@@ -3007,7 +3007,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 84006:
+                case ALGOIntSelectStockANS.MSGCODE:
                 {
                     ALGOIntSelectStockANS message = msg as ALGOIntSelectStockANS;
 
@@ -3022,7 +3022,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 85001:
+                case QRYTechIndicatorREQ.MSGCODE:
                 {
                     QRYTechIndicatorREQ message = msg as QRYTechIndicatorREQ;
 
@@ -3037,7 +3037,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 85002:
+                case QRYTechIndicatorANS.MSGCODE:
                 {
                     QRYTechIndicatorANS message = msg as QRYTechIndicatorANS;
 
@@ -3053,7 +3053,7 @@ namespace Protocol {
                     return true;
                 }
                 // This request pairs by name with the answer dispatched under 19056.
-                case 85005:
+                case QRYTechIndicatorFormulaREQ.MSGCODE:
                 {
                     QRYTechIndicatorFormulaREQ message = msg as QRYTechIndicatorFormulaREQ;
 
@@ -3069,7 +3069,7 @@ namespace Protocol {
                     return true;
                 }
                 // 86001 to 86016 are REQ/ANS pairs, REQ odd and ANS one above.
-                case 86001:
+                case QRYPlateInfoREQ.MSGCODE:
                 {
                     QRYPlateInfoREQ message = msg as QRYPlateInfoREQ;
 
@@ -3084,7 +3084,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 86002:
+                case QRYPlateInfoANS.MSGCODE:
                 {
                     QRYPlateInfoANS message = msg as QRYPlateInfoANS;
 
@@ -3099,7 +3099,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 86011:
+                case QRYStkIndexREQ.MSGCODE:
                 {
                     QRYStkIndexREQ message = msg as QRYStkIndexREQ;
 
@@ -3114,7 +3114,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 86012:
+                case QRYStkIndexANS.MSGCODE:
                 {
                     QRYStkIndexANS message = msg as QRYStkIndexANS;
 
@@ -3129,7 +3129,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 86015:
+                case QRYStkIndexdetailREQ.MSGCODE:
                 {
                     QRYStkIndexdetailREQ message = msg as QRYStkIndexdetailREQ;
 
@@ -3144,7 +3144,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 86016:
+                case QRYStkIndexdetailANS.MSGCODE:
                 {
                     QRYStkIndexdetailANS message = msg as QRYStkIndexdetailANS;
 
@@ -3161,7 +3161,7 @@ namespace Protocol {
                 }
                 // MKTGetStkInfomationReq, MKTGetExchRateReq and MKTGetPriceDiffReq end in "Req",
                 // not "REQ". Their handlers use the same spelling, so an override must match it.
-                case 87001:
+                case MKTGetStkInfomationReq.MSGCODE:
                 {
                     MKTGetStkInfomationReq message = msg as MKTGetStkInfomationReq;
 
@@ -3176,7 +3176,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 87002:
+                case MKTGetStkInfomationANS.MSGCODE:
                 {
                     MKTGetStkInfomationANS message = msg as MKTGetStkInfomationANS;
 
@@ -3191,7 +3191,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 89001:
+                case MKTGetExchRateReq.MSGCODE:
                 {
                     MKTGetExchRateReq message = msg as MKTGetExchRateReq;
 
@@ -3206,7 +3206,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 89002:
+                case MKTGetExchRateANS.MSGCODE:
                 {
                     MKTGetExchRateANS message = msg as MKTGetExchRateANS;
 
@@ -3221,7 +3221,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 89003:
+                case MKTGetPriceDiffReq.MSGCODE:
                 {
                     MKTGetPriceDiffReq message = msg as MKTGetPriceDiffReq;
 
@@ -3236,7 +3236,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 89004:
+                case MKTGetPriceDiffANS.MSGCODE:
                 {
                     MKTGetPriceDiffANS message = msg as MKTGetPriceDiffANS;
 
@@ -3254,7 +3254,7 @@ namespace Protocol {
                 // 99993, 99994 and 99996 (heartbeat and business ack) take the same path as
                 // business messages. This class sends no reply to a heartbeat, so any reply has to
                 // come from the handler or from OnMessage.
-                case 99993:
+                case NetHeartbeatANS.MSGCODE:
                 {
                     NetHeartbeatANS message = msg as NetHeartbeatANS;
 
@@ -3269,7 +3269,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 99994:
+                case NetHeartbeat.MSGCODE:
                 {
                     NetHeartbeat message = msg as NetHeartbeat;
 
@@ -3284,7 +3284,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 99996:
+                case BizAckMsg.MSGCODE:
                 {
                     BizAckMsg message = msg as BizAckMsg;
 
@@ -3301,7 +3301,7 @@ namespace Protocol {
                 }
                 // Seven-digit codes start here. 1001001/1001002 are a REQ/ANS pair.
                 // SMServerStatusSubcriptionANS is at 1001012, and 1001011 matches no case.
-                case 1001001:
+                case SMCommonREQ.MSGCODE:
                 {
                     SMCommonREQ message = msg as SMCommonREQ;
 
@@ -3316,7 +3316,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1001002:
+                case SMCommonANS.MSGCODE:
                 {
                     SMCommonANS message = msg as SMCommonANS;
 
@@ -3331,7 +3331,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1001012:
+                case SMServerStatusSubcriptionANS.MSGCODE:
                 {
                     SMServerStatusSubcriptionANS message = msg as SMServerStatusSubcriptionANS;
 
@@ -3348,7 +3348,7 @@ namespace Protocol {
                 }
                 // Gateway block 1020017 to 1020026. 1020017 carries GWSeqNo and 1020020
                 // GWThirdSystemsANS; the pairs from 1020021 on are REQ odd, ANS one above.
-                case 1020017:
+                case GWSeqNo.MSGCODE:
                 {
                     GWSeqNo message = msg as GWSeqNo;
 
@@ -3363,7 +3363,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020020:
+                case GWThirdSystemsANS.MSGCODE:
                 {
                     GWThirdSystemsANS message = msg as GWThirdSystemsANS;
 
@@ -3378,7 +3378,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020021:
+                case GWThirdSystemStatusREQ.MSGCODE:
                 {
                     GWThirdSystemStatusREQ message = msg as GWThirdSystemStatusREQ;
 
@@ -3393,7 +3393,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020022:
+                case GWThirdSystemStatusANS.MSGCODE:
                 {
                     GWThirdSystemStatusANS message = msg as GWThirdSystemStatusANS;
 
@@ -3408,7 +3408,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020023:
+                case GWOrderExecutionSubcriptionREQ.MSGCODE:
                 {
                     GWOrderExecutionSubcriptionREQ message = msg as GWOrderExecutionSubcriptionREQ;
 
@@ -3423,7 +3423,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020024:
+                case GWOrderExecutionSubcriptionANS.MSGCODE:
                 {
                     GWOrderExecutionSubcriptionANS message = msg as GWOrderExecutionSubcriptionANS;
 
@@ -3438,7 +3438,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020025:
+                case GWAcctLogonStatusREQ.MSGCODE:
                 {
                     GWAcctLogonStatusREQ message = msg as GWAcctLogonStatusREQ;
 
@@ -3453,7 +3453,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1020026:
+                case GWAcctLogonStatusANS.MSGCODE:
                 {
                     GWAcctLogonStatusANS message = msg as GWAcctLogonStatusANS;
 
@@ -3469,7 +3469,7 @@ namespace Protocol {
                     return true;
                 }
                 // 1030001 to 1030004 are the gateway user login and logout REQ/ANS pairs.
-                case 1030001:
+                case GWUserLoginREQ.MSGCODE:
                 {
                     GWUserLoginREQ message = msg as GWUserLoginREQ;
 
@@ -3484,7 +3484,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1030002:
+                case GWUserLoginANS.MSGCODE:
                 {
                     GWUserLoginANS message = msg as GWUserLoginANS;
 
@@ -3499,7 +3499,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1030003:
+                case GWUserLogoutREQ.MSGCODE:
                 {
                     GWUserLogoutREQ message = msg as GWUserLogoutREQ;
 
@@ -3514,7 +3514,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1030004:
+                case GWUserLogoutANS.MSGCODE:
                 {
                     GWUserLogoutANS message = msg as GWUserLogoutANS;
 
@@ -3533,7 +3533,7 @@ namespace Protocol {
                 // SETAccountPwdREQ is at 30015 and GWSETAccountPwdREQ at 1030015, and
                 // 31001/1031001 and 69001/1069001 do the same. This holds only for the pairs
                 // named, not for every GW code.
-                case 1030015:
+                case GWSETAccountPwdREQ.MSGCODE:
                 {
                     GWSETAccountPwdREQ message = msg as GWSETAccountPwdREQ;
 
@@ -3548,7 +3548,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1030016:
+                case GWSETAccountPwdANS.MSGCODE:
                 {
                     GWSETAccountPwdANS message = msg as GWSETAccountPwdANS;
 
@@ -3563,7 +3563,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1031001:
+                case GWQRYBankAccountREQ.MSGCODE:
                 {
                     GWQRYBankAccountREQ message = msg as GWQRYBankAccountREQ;
 
@@ -3578,7 +3578,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1031002:
+                case GWQRYBankAccountANS.MSGCODE:
                 {
                     GWQRYBankAccountANS message = msg as GWQRYBankAccountANS;
 
@@ -3593,7 +3593,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1031005:
+                case GWQRYRegistrationREQ.MSGCODE:
                 {
                     GWQRYRegistrationREQ message = msg as GWQRYRegistrationREQ;
 
@@ -3608,7 +3608,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1031006:
+                case GWQRYRegistrationANS.MSGCODE:
                 {
                     GWQRYRegistrationANS message = msg as GWQRYRegistrationANS;
 
@@ -3625,7 +3625,7 @@ namespace Protocol {
                 }
                 // 1031021 and 1031025 are both request cases. The only answer type in this run is
                 // GWTradePwdANS at 1031026, and 1031022 to 1031024 match no case.
-                case 1031021:
+                case GWCHECKTradePwdREQ.MSGCODE:
                 {
                     GWCHECKTradePwdREQ message = msg as GWCHECKTradePwdREQ;
 
@@ -3640,7 +3640,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1031025:
+                case GWCHECKAcctPwdREQ.MSGCODE:
                 {
                     GWCHECKAcctPwdREQ message = msg as GWCHECKAcctPwdREQ;
 
@@ -3655,7 +3655,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1031026:
+                case GWTradePwdANS.MSGCODE:
                 {
                     GWTradePwdANS message = msg as GWTradePwdANS;
 
@@ -3672,7 +3672,7 @@ namespace Protocol {
                 }
                 // 1040001 carries GWTradeOrderREQ and 1040006 GWOrderExecutionANS. 1040002 to
                 // 1040005 match no case.
-                case 1040001:
+                case GWTradeOrderREQ.MSGCODE:
                 {
                     GWTradeOrderREQ message = msg as GWTradeOrderREQ;
 
@@ -3687,7 +3687,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1040006:
+                case GWOrderExecutionANS.MSGCODE:
                 {
                     GWOrderExecutionANS message = msg as GWOrderExecutionANS;
 
@@ -3702,7 +3702,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1040011:
+                case GWTRDBankTransOrderREQ.MSGCODE:
                 {
                     GWTRDBankTransOrderREQ message = msg as GWTRDBankTransOrderREQ;
 
@@ -3719,7 +3719,7 @@ namespace Protocol {
                 }
                 // GWQRYBankTransOrderANS sits one above GWTRDBankTransOrderREQ even though the
                 // prefixes differ (QRY versus TRD).
-                case 1040012:
+                case GWQRYBankTransOrderANS.MSGCODE:
                 {
                     GWQRYBankTransOrderANS message = msg as GWQRYBankTransOrderANS;
 
@@ -3736,7 +3736,7 @@ namespace Protocol {
                 }
                 // 1040015 carries GWBankTransSeqNo, and 1040016 the execution answer. 1040013 and
                 // 1040014 match no case.
-                case 1040015:
+                case GWBankTransSeqNo.MSGCODE:
                 {
                     GWBankTransSeqNo message = msg as GWBankTransSeqNo;
 
@@ -3751,7 +3751,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1040016:
+                case GWBankTransExecutionANS.MSGCODE:
                 {
                     GWBankTransExecutionANS message = msg as GWBankTransExecutionANS;
 
@@ -3768,7 +3768,7 @@ namespace Protocol {
                 }
                 // 1040021/1040022 carry CreditReturnCash types without the GW prefix, although
                 // they lie in the gateway range. The GW-prefixed pair is at 1040053/1040054.
-                case 1040021:
+                case CreditReturnCashREQ.MSGCODE:
                 {
                     CreditReturnCashREQ message = msg as CreditReturnCashREQ;
 
@@ -3783,7 +3783,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1040022:
+                case CreditReturnCashANS.MSGCODE:
                 {
                     CreditReturnCashANS message = msg as CreditReturnCashANS;
 
@@ -3798,7 +3798,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1040053:
+                case GWCreditReturnCashREQ.MSGCODE:
                 {
                     GWCreditReturnCashREQ message = msg as GWCreditReturnCashREQ;
 
@@ -3813,7 +3813,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1040054:
+                case GWCreditReturnCashANS.MSGCODE:
                 {
                     GWCreditReturnCashANS message = msg as GWCreditReturnCashANS;
 
@@ -3829,7 +3829,7 @@ namespace Protocol {
                     return true;
                 }
                 // 1060001 to 1069002 are gateway query REQ/ANS pairs, REQ odd and ANS one above.
-                case 1060001:
+                case GWQRYStockPositionREQ.MSGCODE:
                 {
                     GWQRYStockPositionREQ message = msg as GWQRYStockPositionREQ;
 
@@ -3844,7 +3844,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060002:
+                case GWQRYStockPositionANS.MSGCODE:
                 {
                     GWQRYStockPositionANS message = msg as GWQRYStockPositionANS;
 
@@ -3859,7 +3859,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060011:
+                case GWQRYStockDeliveryOrderREQ.MSGCODE:
                 {
                     GWQRYStockDeliveryOrderREQ message = msg as GWQRYStockDeliveryOrderREQ;
 
@@ -3874,7 +3874,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060012:
+                case GWQRYStockDeliveryOrderANS.MSGCODE:
                 {
                     GWQRYStockDeliveryOrderANS message = msg as GWQRYStockDeliveryOrderANS;
 
@@ -3889,7 +3889,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060015:
+                case GWQRYNewStkAllotInfoREQ.MSGCODE:
                 {
                     GWQRYNewStkAllotInfoREQ message = msg as GWQRYNewStkAllotInfoREQ;
 
@@ -3904,7 +3904,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060016:
+                case GWQRYNewStkAllotInfoANS.MSGCODE:
                 {
                     GWQRYNewStkAllotInfoANS message = msg as GWQRYNewStkAllotInfoANS;
 
@@ -3919,7 +3919,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060021:
+                case GWQRYNewStkLuchyInfoREQ.MSGCODE:
                 {
                     GWQRYNewStkLuchyInfoREQ message = msg as GWQRYNewStkLuchyInfoREQ;
 
@@ -3934,7 +3934,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060022:
+                case GWQRYNewStkLuchyInfoANS.MSGCODE:
                 {
                     GWQRYNewStkLuchyInfoANS message = msg as GWQRYNewStkLuchyInfoANS;
 
@@ -3949,7 +3949,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060051:
+                case GWQryCreditStksREQ.MSGCODE:
                 {
                     GWQryCreditStksREQ message = msg as GWQryCreditStksREQ;
 
@@ -3964,7 +3964,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060052:
+                case GWQryCreditStksANS.MSGCODE:
                 {
                     GWQryCreditStksANS message = msg as GWQryCreditStksANS;
 
@@ -3979,7 +3979,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060053:
+                case GWQryCreditAssureStksREQ.MSGCODE:
                 {
                     GWQryCreditAssureStksREQ message = msg as GWQryCreditAssureStksREQ;
 
@@ -3994,7 +3994,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060054:
+                case GWQryCreditAssureStksANS.MSGCODE:
                 {
                     GWQryCreditAssureStksANS message = msg as GWQryCreditAssureStksANS;
 
@@ -4009,7 +4009,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060055:
+                case GWQRYCreditOrderDetailREQ.MSGCODE:
                 {
                     GWQRYCreditOrderDetailREQ message = msg as GWQRYCreditOrderDetailREQ;
 
@@ -4024,7 +4024,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060056:
+                case GWQRYCreditOrderDetailANS.MSGCODE:
                 {
                     GWQRYCreditOrderDetailANS message = msg as GWQRYCreditOrderDetailANS;
 
@@ -4039,7 +4039,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060057:
+                case GWQRYFutureSyncMarginREQ.MSGCODE:
                 {
                     GWQRYFutureSyncMarginREQ message = msg as GWQRYFutureSyncMarginREQ;
 
@@ -4054,7 +4054,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060058:
+                case GWQRYFutureSyncMarginANS.MSGCODE:
                 {
                     GWQRYFutureSyncMarginANS message = msg as GWQRYFutureSyncMarginANS;
 
@@ -4069,7 +4069,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060059:
+                case GWQRYFutureSyncCommisionREQ.MSGCODE:
                 {
                     GWQRYFutureSyncCommisionREQ message = msg as GWQRYFutureSyncCommisionREQ;
 
@@ -4084,7 +4084,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060060:
+                case GWQRYFutureSyncCommisionANS.MSGCODE:
                 {
                     GWQRYFutureSyncCommisionANS message = msg as GWQRYFutureSyncCommisionANS;
 
@@ -4099,7 +4099,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060061:
+                case GWQRYAccountFetchUsableAmtREQ.MSGCODE:
                 {
                     GWQRYAccountFetchUsableAmtREQ message = msg as GWQRYAccountFetchUsableAmtREQ;
 
@@ -4114,7 +4114,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1060062:
+                case GWQRYAccountFetchUsableAmtANS.MSGCODE:
                 {
                     GWQRYAccountFetchUsableAmtANS message = msg as GWQRYAccountFetchUsableAmtANS;
 
@@ -4129,7 +4129,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1061001:
+                case GWQRYFuturePositionREQ.MSGCODE:
                 {
                     GWQRYFuturePositionREQ message = msg as GWQRYFuturePositionREQ;
 
@@ -4144,7 +4144,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1061002:
+                case GWQRYFuturePositionANS.MSGCODE:
                 {
                     GWQRYFuturePositionANS message = msg as GWQRYFuturePositionANS;
 
@@ -4159,7 +4159,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1061003:
+                case GWQRYFuturePositionDetailREQ.MSGCODE:
                 {
                     GWQRYFuturePositionDetailREQ message = msg as GWQRYFuturePositionDetailREQ;
 
@@ -4174,7 +4174,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1061004:
+                case GWQRYFuturePositionDetailANS.MSGCODE:
                 {
                     GWQRYFuturePositionDetailANS message = msg as GWQRYFuturePositionDetailANS;
 
@@ -4189,7 +4189,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1061011:
+                case GWQRYFutureDeliveryOrderREQ.MSGCODE:
                 {
                     GWQRYFutureDeliveryOrderREQ message = msg as GWQRYFutureDeliveryOrderREQ;
 
@@ -4204,7 +4204,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1061012:
+                case GWQRYFutureDeliveryOrderANS.MSGCODE:
                 {
                     GWQRYFutureDeliveryOrderANS message = msg as GWQRYFutureDeliveryOrderANS;
 
@@ -4219,7 +4219,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062001:
+                case GWQRYAccountAssetREQ.MSGCODE:
                 {
                     GWQRYAccountAssetREQ message = msg as GWQRYAccountAssetREQ;
 
@@ -4234,7 +4234,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062002:
+                case GWQRYAccountAssetANS.MSGCODE:
                 {
                     GWQRYAccountAssetANS message = msg as GWQRYAccountAssetANS;
 
@@ -4249,7 +4249,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062003:
+                case GWQRYCreditAssetREQ.MSGCODE:
                 {
                     GWQRYCreditAssetREQ message = msg as GWQRYCreditAssetREQ;
 
@@ -4264,7 +4264,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062004:
+                case GWQRYCreditAssetANS.MSGCODE:
                 {
                     GWQRYCreditAssetANS message = msg as GWQRYCreditAssetANS;
 
@@ -4279,7 +4279,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062005:
+                case GWQRYAccountCashLogREQ.MSGCODE:
                 {
                     GWQRYAccountCashLogREQ message = msg as GWQRYAccountCashLogREQ;
 
@@ -4294,7 +4294,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062006:
+                case GWQRYAccountCashLogANS.MSGCODE:
                 {
                     GWQRYAccountCashLogANS message = msg as GWQRYAccountCashLogANS;
 
@@ -4309,7 +4309,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062011:
+                case GWQRYHisAccountCashLogREQ.MSGCODE:
                 {
                     GWQRYHisAccountCashLogREQ message = msg as GWQRYHisAccountCashLogREQ;
 
@@ -4324,7 +4324,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062012:
+                case GWQRYHisAccountCashLogANS.MSGCODE:
                 {
                     GWQRYHisAccountCashLogANS message = msg as GWQRYHisAccountCashLogANS;
 
@@ -4339,7 +4339,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062021:
+                case GWQRYOptionStockPositionREQ.MSGCODE:
                 {
                     GWQRYOptionStockPositionREQ message = msg as GWQRYOptionStockPositionREQ;
 
@@ -4354,7 +4354,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1062022:
+                case GWQRYOptionStockPositionANS.MSGCODE:
                 {
                     GWQRYOptionStockPositionANS message = msg as GWQRYOptionStockPositionANS;
 
@@ -4369,7 +4369,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1069001:
+                case GWQRYCommonQueryREQ.MSGCODE:
                 {
                     GWQRYCommonQueryREQ message = msg as GWQRYCommonQueryREQ;
 
@@ -4384,7 +4384,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 1069002:
+                case GWQRYCommonQueryANS.MSGCODE:
                 {
                     GWQRYCommonQueryANS message = msg as GWQRYCommonQueryANS;
 
@@ -4403,7 +4403,7 @@ namespace Protocol {
                 // one above. 88000007 is a lone cancel REQ, so the parity flips after it:
                 // PhoneQryQuotationREQ is at 88000008 with its ANS at 88000009, and the position
                 // pair at 88000010/88000011.
-                case 88000001:
+                case PhoneOpenLoginClientREQ.MSGCODE:
                 {
                     PhoneOpenLoginClientREQ message = msg as PhoneOpenLoginClientREQ;
 
@@ -4418,7 +4418,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000002:
+                case PhoneOpenLoginClientANS.MSGCODE:
                 {
                     PhoneOpenLoginClientANS message = msg as PhoneOpenLoginClientANS;
 
@@ -4433,7 +4433,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000003:
+                case PhoneLoginREQ.MSGCODE:
                 {
                     PhoneLoginREQ message = msg as PhoneLoginREQ;
 
@@ -4448,7 +4448,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000004:
+                case PhoneLoginANS.MSGCODE:
                 {
                     PhoneLoginANS message = msg as PhoneLoginANS;
 
@@ -4463,7 +4463,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000005:
+                case PhoneQryStockAcctAssetREQ.MSGCODE:
                 {
                     PhoneQryStockAcctAssetREQ message = msg as PhoneQryStockAcctAssetREQ;
 
@@ -4478,7 +4478,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000006:
+                case PhoneQryStockAcctAssetANS.MSGCODE:
                 {
                     PhoneQryStockAcctAssetANS message = msg as PhoneQryStockAcctAssetANS;
 
@@ -4493,7 +4493,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000007:
+                case PhoneTRDCancelOrderREQ.MSGCODE:
                 {
                     PhoneTRDCancelOrderREQ message = msg as PhoneTRDCancelOrderREQ;
 
@@ -4508,7 +4508,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000008:
+                case PhoneQryQuotationREQ.MSGCODE:
                 {
                     PhoneQryQuotationREQ message = msg as PhoneQryQuotationREQ;
 
@@ -4523,7 +4523,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000009:
+                case PhoneQryQuotationANS.MSGCODE:
                 {
                     PhoneQryQuotationANS message = msg as PhoneQryQuotationANS;
 
@@ -4538,7 +4538,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000010:
+                case PhoneQryStockPositionREQ.MSGCODE:
                 {
                     PhoneQryStockPositionREQ message = msg as PhoneQryStockPositionREQ;
 
@@ -4553,7 +4553,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88000011:
+                case PhoneQryStockPositionANS.MSGCODE:
                 {
                     PhoneQryStockPositionANS message = msg as PhoneQryStockPositionANS;
 
@@ -4569,7 +4569,7 @@ namespace Protocol {
                     return true;
                 }
                 // 88010001 to 88010004 are two gateway phone REQ/ANS pairs, REQ odd.
-                case 88010001:
+                case GWPhoneOpenUniteAcctREQ.MSGCODE:
                 {
                     GWPhoneOpenUniteAcctREQ message = msg as GWPhoneOpenUniteAcctREQ;
 
@@ -4584,7 +4584,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88010002:
+                case GWPhoneOpenUniteAcctANS.MSGCODE:
                 {
                     GWPhoneOpenUniteAcctANS message = msg as GWPhoneOpenUniteAcctANS;
 
@@ -4599,7 +4599,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88010003:
+                case GWPhoneSaveFetchCashREQ.MSGCODE:
                 {
                     GWPhoneSaveFetchCashREQ message = msg as GWPhoneSaveFetchCashREQ;
 
@@ -4614,7 +4614,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 88010004:
+                case GWPhoneSaveFetchCashANS.MSGCODE:
                 {
                     GWPhoneSaveFetchCashANS message = msg as GWPhoneSaveFetchCashANS;
 
@@ -4630,7 +4630,7 @@ namespace Protocol {
                     return true;
                 }
                 // 90001001 to 90002003 carry Notify… request types only. 90002002 matches no case.
-                case 90001001:
+                case NotifyThirdSystemInfoInitREQ.MSGCODE:
                 {
                     NotifyThirdSystemInfoInitREQ message = msg as NotifyThirdSystemInfoInitREQ;
 
@@ -4645,7 +4645,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 90001002:
+                case NotifyInternalNextDayREQ.MSGCODE:
                 {
                     NotifyInternalNextDayREQ message = msg as NotifyInternalNextDayREQ;
 
@@ -4660,7 +4660,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 90001011:
+                case NotifyThirdCommQueryConfigREQ.MSGCODE:
                 {
                     NotifyThirdCommQueryConfigREQ message = msg as NotifyThirdCommQueryConfigREQ;
 
@@ -4675,7 +4675,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 90002001:
+                case NotifyDelistStockInfoREQ.MSGCODE:
                 {
                     NotifyDelistStockInfoREQ message = msg as NotifyDelistStockInfoREQ;
 
@@ -4690,7 +4690,7 @@ namespace Protocol {
 
                     return true;
                 }
-                case 90002003:
+                case NotifyFutureInstrumentsREQ.MSGCODE:
                 {
                     NotifyFutureInstrumentsREQ message = msg as NotifyFutureInstrumentsREQ;
 
