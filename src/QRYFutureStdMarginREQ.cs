@@ -1,6 +1,5 @@
 namespace Protocol {
   using System.Runtime.Serialization;
-  using System;
   using System.Collections.Generic;
   using DMP;
 
